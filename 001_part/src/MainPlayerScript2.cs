@@ -813,9 +813,8 @@ public class MainPlayerScript2 : MonoBehaviour {
 	/// GUIStyle.none is laid over it as the hit area. The two rectangles are sized separately.
 	/// </summary>
 	void OnGUI(){ //ON GUI RENDERING
-		// The enemy count comes from NumberOfEnemies1.ChildCount, and the win flag comes from
-		// NumberOfEnemies2.
-		GUI.Label (new Rect (sw / 15, sh / 5, sw / 9, sh / 11), "Enemies: " + NumberOfEnemies1.ChildCount,SmallFont); // GUI FOR DISPLAYING ENEMIES LEFT
+		// The enemy count and the win flag both come from NumberOfEnemies2.
+		GUI.Label (new Rect (sw / 15, sh / 5, sw / 9, sh / 11), "Enemies: " + NumberOfEnemies2.ChildCount,SmallFont); // GUI FOR DISPLAYING ENEMIES LEFT
 		GUI.Label (new Rect (sw / 11, sh / 3.5f, sw / 5, sh / 5), "Life: " + life, SmallFont);// FOR LIFE
 		GUI.Label (new Rect (sw / 18, sh / 1.85f, sw / 5, sh / 5), "Teleport: " + teleport, SmallFont);// FOR TELEPORT INDICATOR
 		GUI.Label (new Rect (sw / 13, sh / 1.15f, sw / 5, sh / 5), "Bomb: " + bomb, SmallFont);// FOR BOMB INDICATOR

@@ -171,8 +171,8 @@ public class MainPlayerScript3 : MonoBehaviour
 		position11.y = p12;
 		E6.transform.position = position11;
 		
-		// E7 spawns in rows 15..20 and columns 11..20.
-		E7_X = Random.Range(15, 21);
+		// E7 spawns in rows 15..19 and columns 11..19.
+		E7_X = Random.Range(15, 20);
 		E7_Y = Random.Range(11, 20);
 		float p13  = -25 + (E7_Y - 1) * 1.5f;
 		Vector3 position12 = E7.transform.position;
@@ -1291,9 +1291,8 @@ public class MainPlayerScript3 : MonoBehaviour
 	/// </summary>
 	public virtual void OnGUI()
 	{
-		// Reads the enemy count from NumberOfEnemies1, while the win flag is read from
-		// NumberOfEnemies3.
-		GUI.Label(new Rect(sw/15,sh/5, sw/9,sh/11), "Enemies: " + NumberOfEnemies1.ChildCount, SmallFont);
+		// Reads the enemy count and the win flag from NumberOfEnemies3.
+		GUI.Label(new Rect(sw/15,sh/5, sw/9,sh/11), "Enemies: " + NumberOfEnemies3.ChildCount, SmallFont);
 		GUI.Label(new Rect(sw/11,sh/ 3.5f, sw/5,sh/5), "Life: " + life, SmallFont);
 		GUI.Label(new Rect(sw/18,sh/ 1.85f, sw/5,sh/5), "Teleport: " + teleport, SmallFont);
 		GUI.Label(new Rect(sw/13,sh/ 1.15f, sw/5,sh/5), "Bomb: " + bomb, SmallFont);

@@ -230,7 +230,7 @@ public GameObject gameOver;
 			noflo5.y = 15 - (E6_X - 1) * 1.5f;
 			E6.transform.position = noflo5;
 			
-			E7_X = Random.Range(15, 21);
+			E7_X = Random.Range(15, 20);
 			E7_Y = Random.Range(11, 20);
 			var diff6 = E7.transform.position;
 			diff6.x = -25 + (E7_Y - 1) * 1.5f;
@@ -1364,9 +1364,8 @@ public GameObject gameOver;
 	/// </summary>
 	public void OnGUI()
 	{
-		// The enemy count is read from NumberOfEnemies1, while the win flag elsewhere comes from
-		// NumberOfEnemies4.
-		GUI.Label(new Rect(sw/15, sh /5, sw / 9, sh / 11), "Enemies: " + NumberOfEnemies1.ChildCount, SmallFont);
+		// The enemy count and the win flag elsewhere come from NumberOfEnemies4.
+		GUI.Label(new Rect(sw/15, sh /5, sw / 9, sh / 11), "Enemies: " + NumberOfEnemies4.ChildCount, SmallFont);
 		GUI.Label(new Rect(sw/11, sh /3.5f, sw / 5, sh / 5), "Life: " + life, SmallFont);
 		GUI.Label(new Rect(sw/18, sh / 1.85f, sw / 5, sh / 5), "Teleport: " + teleport, SmallFont);
 		GUI.Label(new Rect(sw/13, sh / 1.15f, sw / 5, sh / 5), "Bomb: " + bomb, SmallFont);

@@ -1349,7 +1349,7 @@ private int YOnce = 0;
 	 public void OnGUI()
 	{
 		
-		GUI.Label(new Rect(sw/15, sh/5, sw/9 , sh/11) , "Enemies: "+ NumberOfEnemies1.ChildCount, SmallFont);
+		GUI.Label(new Rect(sw/15, sh/5, sw/9 , sh/11) , "Enemies: "+ NumberOfEnemies5.ChildCount, SmallFont);
 		GUI.Label (new Rect (sw / 11, sh / 3.5f, sw / 5 , sh / 5), "Life: " + life, SmallFont);
 	
 

@@ -899,7 +899,7 @@ void Start (){
 	
 	void OnGUI(){
 			
-		GUI.Label(new Rect(sw/15,sh/5,sw/9, sh/11), "Enemies: " + NumberOfEnemies1.ChildCount, SmallFont);
+		GUI.Label(new Rect(sw/15,sh/5,sw/9, sh/11), "Enemies: " + NumberOfEnemies6.ChildCount, SmallFont);
 		GUI.Label(new Rect(sw/11,sh/3.5f,sw/5, sh/5), "Life: " + life, SmallFont);
 		GUI.Label(new Rect(sw/18,sh/1.85f,sw/5, sh/5), "Teleport: " + teleport, SmallFont);
 		GUI.Label(new Rect(sw/13,sh/1.15f,sw/5, sh/5), "Bomb: " + bomb, SmallFont);

@@ -5,8 +5,8 @@ public partial class MainPlayerScript8 : MonoBehaviour
 {
 	public virtual void OnGUI()
 {	
-		// The Enemies label reads NumberOfEnemies1, while the win check reads NumberOfEnemies8.
-		GUI.Label( new Rect(sw /15,sh /5,sw /9,sh /11), "Enemies: "+NumberOfEnemies1.ChildCount,SmallFont);
+		// The Enemies label and the win check both read NumberOfEnemies8.
+		GUI.Label( new Rect(sw /15,sh /5,sw /9,sh /11), "Enemies: "+NumberOfEnemies8.ChildCount,SmallFont);
 		GUI.Label( new Rect(sw /11,sh /3.5f,sw /5,sh /5), "Life: "+life,SmallFont);
 		GUI.Label( new Rect(sw / 18,sh/1.85f,sw /5,sh /5),"Teleport: "+teleport,SmallFont);
 		GUI.Label( new Rect(sw /13,sh /1.15f,sw /5,sh /5),"Bomb: "+bomb,SmallFont);

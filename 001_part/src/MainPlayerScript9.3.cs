@@ -9,7 +9,7 @@ public partial class MainPlayerScript9 : UnityEngine.MonoBehaviour
     /// </summary>
     public virtual void OnGUI()
     {
-        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)sw ) / 15, ((float)sh ) / 5, (sw) / 9, (sh ) / 11), "Enemies: " + NumberOfEnemies1 .ChildCount, SmallFont );
+        UnityEngine.GUI.Label(new UnityEngine.Rect(((float)sw ) / 15, ((float)sh ) / 5, (sw) / 9, (sh ) / 11), "Enemies: " + NumberOfEnemies9 .ChildCount, SmallFont );
         UnityEngine.GUI.Label(new UnityEngine.Rect((sw) / (11), ((float)sh ) / 3.5f, sw / 5, sh / 5), "Life: " + life, SmallFont );
         UnityEngine.GUI.Label(new UnityEngine.Rect((sw) / 18, sh / 1.85f, sw / 5, sh / 5), "Teleport: " + teleport, SmallFont );
         UnityEngine.GUI.Label(new UnityEngine.Rect(((float)sw ) / 13, ((float)sh ) / 1.15f, ((float)sw ) / 5, ((float)sh ) / 5), "Bomb: " + bomb, SmallFont );

@@ -1,6 +1,7 @@
 using UnityEngine;
 
 public class Instructions : MonoBehaviour {
+    public GUISkin InstructionSkin;
     void Start () {
         
     }
