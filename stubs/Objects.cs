@@ -51,8 +51,6 @@ namespace UnityEngine
             clone.destroyed = false;
             return clone;
         }
-
-        public override string ToString() => name;
     }
 
     public class GameObject : Object
@@ -105,8 +103,8 @@ namespace UnityEngine
         internal override bool IsGone => destroyed || ReferenceEquals(gameObject, null) || gameObject.destroyed;
 
         public Transform transform => gameObject.transform;
-        public string tag { get => gameObject.tag; set => gameObject.tag = value; }
-        public new string name { get => gameObject.name; set => gameObject.name = value; }
+        public string tag => gameObject.tag;
+        public new string name => gameObject.name;
         public Collider collider => gameObject.collider;
         public Renderer renderer => gameObject.renderer;
         public AudioSource audio => gameObject.audio;

@@ -86,7 +86,7 @@ public class LevelTests
             Wait(0.6f);
         }
         Assert.Equal((bombs + 1, 2, 2, true), (Get<int>("bomb"), Get<int>("life"), Get<int>("teleport"), Get<bool>("isSuperMan")));
-        Assert.Empty(Host.Objects.Where(o => o.name.Contains("PickUp")));
+        Assert.DoesNotContain(Host.Objects, o => o.name.Contains("PickUp"));
     }
 
     [Theory, MemberData(nameof(Levels))]
