@@ -71,7 +71,7 @@ public static class GameScenes
 
         var holder = new GameObject("Enemies");
         var enemies = new Dictionary<FieldInfo, GameObject>();
-        foreach (var field in playerType.GetFields().Where(f => f.Name.Length > 1 && f.Name[0] == 'E' && f.Name.Skip(1).All(char.IsDigit)))
+        foreach (var field in EnemyFields(playerType))
         {
             // Off the board and apart until the player script's Start puts each on its cell.
             var enemy = new GameObject(field.Name) { tag = "Enemy" };
@@ -111,8 +111,15 @@ public static class GameScenes
         Script<Timer>(timer);
     }
 
+    /// <summary>The level script's enemy fields E1..Ek.</summary>
+    public static IEnumerable<FieldInfo> EnemyFields(Type playerType) =>
+        playerType.GetFields().Where(f => f.Name.Length > 1 && f.Name[0] == 'E' && f.Name.Skip(1).All(char.IsDigit));
+
     /// <summary>The world point of a board cell, as the scripts map it.</summary>
     public static Vector3 Cell(int row, int column, float z) => new Vector3(-25 + (column - 1) * 1.5f, 15 - (row - 1) * 1.5f, z);
+
+    /// <summary>The board cell (row, column) under a world point: Cell the other way round.</summary>
+    public static (int, int) CellOf(Vector3 at) => ((int)Math.Round((15 - at.y) / 1.5f) + 1, (int)Math.Round((at.x + 25) / 1.5f) + 1);
 
     static GameObject PickUp(string name, string tag)
     {

@@ -49,12 +49,14 @@ static void Show()
     foreach (var body in Host.Objects.Where(o => !o.name.StartsWith("T_")))
     {
         var text = body.GetComponent<GUIText>();
-        string where = camera ? $" pixel ({camera.WorldToScreenPoint(body.transform.position).x:0}, {Screen.height - camera.WorldToScreenPoint(body.transform.position).y:0})" : "";
         var at = body.transform.position;
-        var tile = GameObject.Find($"T_{(int)Math.Round((15 - at.y) / 1.5f) + 1:00}_{(int)Math.Round((at.x + 25) / 1.5f) + 1:00}");
+        var pixel = camera ? camera.WorldToScreenPoint(at) : new Vector3();
+        string where = camera ? $" pixel ({pixel.x:0}, {Screen.height - pixel.y:0})" : "";
+        var (row, column) = GameScenes.CellOf(at);
+        var tile = GameObject.Find($"T_{row:00}_{column:00}");
         string cell = tile && at.z == -6 ? " cell " + tile.name.Substring(2).Replace('_', ' ') : "";
         string hidden = body.renderer && !body.renderer.enabled ? " hidden" : "";
         string scale = body.transform.localScale.ToString() == "(1, 1, 1)" ? "" : $" scale {body.transform.localScale}";
-        Console.WriteLine($"  object {body.name} [{body.tag}] at {body.transform.position}{scale}{cell}{where}{hidden}" + (text ? $" text \"{text.text}\"" : ""));
+        Console.WriteLine($"  object {body.name} [{body.tag}] at {at}{scale}{cell}{where}{hidden}" + (text ? $" text \"{text.text}\"" : ""));
     }
 }

@@ -109,7 +109,7 @@ static class Play
         (MonoBehaviour)GameObject.Find("Player").GetComponent(typeof(MonoBehaviour));
 
     public static string[] Enemies =>
-        Player.GetType().GetFields().Where(f => f.Name.Length > 1 && f.Name[0] == 'E' && f.Name.Skip(1).All(char.IsDigit)).Select(f => f.Name).ToArray();
+        GameScenes.EnemyFields(Player.GetType()).Select(f => f.Name).ToArray();
 
     const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
 
@@ -132,8 +132,7 @@ static class Play
     }
 
     /// <summary>The board cell under an object's world position.</summary>
-    public static (int, int) CellOf(GameObject body) =>
-        ((int)Math.Round((15 - body.transform.position.y) / 1.5f) + 1, (int)Math.Round((body.transform.position.x + 25) / 1.5f) + 1);
+    public static (int, int) CellOf(GameObject body) => GameScenes.CellOf(body.transform.position);
 
     public static (int, int) PlayerCell => CellOf(GameObject.Find("Player"));
 }
