@@ -67,7 +67,12 @@ public class LevelTests
             Assert.Equal(round.Length, Host.Objects.Count(o => o.tag == "StaticEnemy"));
             Assert.True(Shows("Bomb: 0") && Shows("Enemies: " + Enemies.Count(e => Enemy(e))));
             foreach (var pile in Host.Objects.Where(o => o.tag == "StaticEnemy")) UnityEngine.Object.Destroy(pile);
+            // A second bomb on the cells where the dead still stand in the grid scores nothing more.
+            Set("bomb", 1);
+            Click(BombButton);
+            Host.Frame();
         }
+        if (Player.GetType().GetField("Score") != null) Assert.Equal(Enemies.Length, Get<int>("Score"));
 
         Level(n);
         Click(TeleportButton);

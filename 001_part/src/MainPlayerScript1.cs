@@ -219,15 +219,15 @@ public class MainPlayerScript1 : MonoBehaviour
 		    RaycastHit raycastHit = new RaycastHit(); 
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition); 
 			
-            // Taps that land between tiles or come before the enemies have moved are dropped.
-            if (Physics.Raycast(ray, out raycastHit, 1000) && EnableTap==Condition)
+            // Taps that land between tiles, on a collider that is not a tile (an enemy, a pick-up,
+            // the player) or before the enemies have moved are dropped.
+            if (Physics.Raycast(ray, out raycastHit, 1000) && System.Text.RegularExpressions.Regex.IsMatch(raycastHit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==Condition)
 			{
 			if(isPause==false && Timer.isTimesUp==false && NumberOfEnemies1.PlayerHasWon==false)
 				{audio.PlayOneShot(PlayerMoveAudio);
 					EnableTap = false;
 					// The collider name must have decimal digits at indexes 2-3 (row) and 5-6
 					// (column). For example, characters '1','2' and '0','7' give row 12, column 7.
-					// A name shorter than 7 characters throws IndexOutOfRangeException.
 					HitTile = raycastHit.collider.name; 
 					
 					char[] alphabets = HitTile.ToCharArray();

@@ -185,9 +185,9 @@ public class MainPlayerScript2 : MonoBehaviour {
 			RaycastHit collidee; //CREATE RAYCAST
 			collidee = new RaycastHit();
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition); //CHECK KUNG NASA ILIM NUG RAYCAST ANG PAG CLICK NG MOUSE
-			// A tap is ignored while a move is pending, while paused, after time is up, or after a
-			// win. The ray reaches up to 1000 units.
-			if(Physics.Raycast(ray, out collidee, 1000.0f) && EnableTap==true && isPause ==false && !Timer.isTimesUp && !NumberOfEnemies2.PlayerHasWon ){ //KUNG TINAMAAN NG RAYCAST ANG FLOOR AND NAKA ENABLE ANG TAP PERO WALANG PAUSE AND WALAN TIME IS UP
+			// A tap is ignored while a move is pending, while paused, after time is up, after a
+			// win, or on a collider that is not a tile. The ray reaches up to 1000 units.
+			if(Physics.Raycast(ray, out collidee, 1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(collidee.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==true && isPause ==false && !Timer.isTimesUp && !NumberOfEnemies2.PlayerHasWon ){ //KUNG TINAMAAN NG RAYCAST ANG FLOOR AND NAKA ENABLE ANG TAP PERO WALANG PAUSE AND WALAN TIME IS UP
 				audio.PlayOneShot (PlayerMoveAudio); //AUDIO NA SIGNAL NG START NG PAGLAKAD
 				// Tapping stays locked from here until MoveEnemy finishes. This stops a second tap
 				// from starting another move before the enemies have answered the first.
@@ -197,8 +197,7 @@ public class MainPlayerScript2 : MonoBehaviour {
 				char[] CharacterArray = HitTile.ToCharArray(); //CONVERT NAME TO CHARACTER ARRAYch
 				
 				// The tapped collider's name is read by character position. Characters 2 and 3 are
-				// the X tens and ones digits, and 5 and 6 are the Y digits. A tile name shorter
-				// than seven characters throws here.
+				// the X tens and ones digits, and 5 and 6 are the Y digits.
 				XTenth = (short)CharacterArray[2]; //KUNG NASA 2 ANG CHARACTER SA NAMETU
 				XOnce = (short)CharacterArray[3]; //KUNG NASA 3 TU
 				

@@ -203,13 +203,13 @@ public class MainPlayerScript3 : MonoBehaviour
 			if (MainPlayerChild) MainPlayerChild.renderer.enabled = true;
 			if (Superman) Superman.renderer.enabled = false;
 		}
-		// A tap is ignored unless the ray hits a collider and no turn is in progress. It is also
-		// ignored while paused, after time is up, after a win, or on game over.
+		// A tap is ignored unless the ray hits a tile's collider and no turn is in progress. It is
+		// also ignored while paused, after time is up, after a win, or on game over.
 		if (Input.GetMouseButtonDown(0) && !isgameOver)
 		{
 			var hit = new RaycastHit();
 			var ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out hit, 1000) &&
+			if (Physics.Raycast(ray, out hit, 1000) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") &&
 			EnableTap == true && !isPause
 			&& !Timer.isTimesUp && !NumberOfEnemies3.PlayerHasWon
 			) {
@@ -219,10 +219,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				EnableTap = false;
 				HitTile = hit.collider.name;
 				
-				// The tile name must have at least seven characters. Indexes 2-3 are the two-digit
-				// row and indexes 5-6 are the two-digit column. For example, digits '0','7' at 2-3
-				// and '1','2' at 5-6 give row 7, column 12. A name with non-digits there yields
-				// values outside 0..99 and no usable cell.
+				// Indexes 2-3 of the tile name are the two-digit row and indexes 5-6 are the
+				// two-digit column. For example, digits '0','7' at 2-3 and '1','2' at 5-6 give row
+				// 7, column 12.
 				char[] numbers = HitTile.ToCharArray();
 				XTenth = (short) numbers[2];
 				XOnce = (short) numbers[3];
@@ -1732,9 +1731,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		}
 		else if (isSuperMan == true)
 		{
-			// With the shield up, the first enemy found on the player's cell is destroyed and the
-			// shield drops. A second enemy on the same cell is checked next and, with the shield
-			// already off, finds this branch closed for this turn.
+			// With the shield up, every enemy on the player's cell this turn is destroyed and the
+			// shield drops; the branch was chosen before the checks, so clearing the flag does not
+			// close it for a second enemy on the same cell.
 			if (E1 && E1_X == Old_X && E1_Y == Old_Y) 
 			{
 				isSuperMan = false;

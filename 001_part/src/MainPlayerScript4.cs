@@ -287,7 +287,7 @@ public GameObject gameOver;
 			//This checks the touch, and references the touch to the location in which the touch happened
 			//What will happen if player will tap the main playerWill add more code below to what will happen to main playerScript
 			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
-			if (Physics.Raycast(ray, out hit, 1000))
+			if (Physics.Raycast(ray, out hit, 1000) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}"))
 			{
 				//condition added at the end of the if statement is to disable player from tapping the playerA during its movement
 				//necessary to disable multiple tapping on the same cube
@@ -306,9 +306,8 @@ public GameObject gameOver;
 					//This extracts X
 					XTenth = xy[2];
 					// Subtracting 48, the code of '0', turns each digit character into its value.
-					// For example, characters '1' and '2' become 1*10 + 2 = 12. Any collider hit
-					// must have a name of at least seven characters with digits at positions 2, 3,
-					// 5 and 6. A shorter name throws, and non-digits give wrong numbers.
+					// For example, characters '1' and '2' become 1*10 + 2 = 12. A collider whose name
+					// has no digits at positions 2, 3, 5 and 6 is not a tile and was not taken above.
 					XOnce = xy[3];
 					XTenth -= 48;
 					XOnce -= 48;

@@ -267,8 +267,9 @@ private int YOnce = 0;
 			Ray ray = Camera.main.ScreenPointToRay (Input.mousePosition);
 			
 			// Taps are accepted only while no turn is in progress, the game is not paused, time
-			// has not run out and the level is not won. The ray reaches up to 1000 units.
-			if (Physics.Raycast (ray, out hit, 1000) && EnableTap == true && isPause==false && !Timer.isTimesUp &&!NumberOfEnemies5.PlayerHasWon ) {
+			// has not run out and the level is not won, and only on a tile. The ray reaches up to
+			// 1000 units.
+			if (Physics.Raycast (ray, out hit, 1000) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap == true && isPause==false && !Timer.isTimesUp &&!NumberOfEnemies5.PlayerHasWon ) {
 
 				audio.PlayOneShot (PlayerMoveAudio);
 				
@@ -283,8 +284,8 @@ private int YOnce = 0;
 				//解析X坐标
 				XTenth = PosArr [2]; XOnce = PosArr [3];	
 				// 48 is the character code of '0', so for example the digit characters '1' and '2'
-				// become 1 and 2, and the row becomes 1 * 10 + 2 = 12. The name must have digits
-				// at these four positions. A shorter name throws on the array index.
+				// become 1 and 2, and the row becomes 1 * 10 + 2 = 12. The tile name has digits
+				// at these four positions.
 				XTenth -= 48;	XOnce -= 48;	
 				
 				New_X = XTenth * 10 + XOnce * 1;

@@ -239,13 +239,13 @@ void Start (){
 			if(Superman) Superman.renderer.enabled = false;
 		}
 		
-		// The click is only acted on if it hits a collider within 1000 units. That collider's name
-		// is treated as a tile name.
+		// The click is only acted on if it hits a collider within 1000 units whose name is a tile
+		// name.
 		if(Input.GetMouseButtonDown(0) && !isgameOver){
 	        RaycastHit hit = new RaycastHit();
 	        Ray ray =Camera.main.ScreenPointToRay(Input.mousePosition);
 	              
-	            if (Physics.Raycast(ray,out hit, 1000)){
+	            if (Physics.Raycast(ray,out hit, 1000) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}")){
 		            if(EnableTap == true && !isPause && !Timer.isTimesUp && !NumberOfEnemies6.PlayerHasWon){
 		            	
 		            	this.audio.PlayOneShot(PlayerMoveAudio);
@@ -255,11 +255,10 @@ void Start (){
 		            	EnableTap = false;
 		            	
 		            	HitTile = (hit.collider.name);	
-		            	// The name must be at least 7 characters long. Indices 2 and 3 hold the
+		            	// Indices 2 and 3 of the tile name hold the
 		            	// two row digits and indices 5 and 6 the two column digits. Subtracting 48
 		            	// turns an ASCII digit into its value, so the characters '0' and '7' give
-		            	// 0 * 10 + 7 = 7. A shorter name throws here after EnableTap is already
-		            	// false.
+		            	// 0 * 10 + 7 = 7.
 		            	char[] charArray = HitTile.ToCharArray();
 			   		 	XTenth = System.Convert.ToInt16(charArray[2]);
 						XOnce = System.Convert.ToInt16(charArray[3]);

@@ -223,7 +223,7 @@ public class MainPlayerScript7 : MonoBehaviour
 			RaycastHit touchObject;
 			touchObject = new RaycastHit();
 			Ray rayHit =Camera.main.ScreenPointToRay(Input.mousePosition);
-				if(Physics.Raycast(rayHit,out touchObject,1000f) && MainPlayerScript7.EnableTap==true && isPause==false && Timer.isTimesUp==false && NumberOfEnemies7.PlayerHasWon==false)
+				if(Physics.Raycast(rayHit,out touchObject,1000f) && System.Text.RegularExpressions.Regex.IsMatch(touchObject.collider.name, "^..[0-9]{2}.[0-9]{2}") && MainPlayerScript7.EnableTap==true && isPause==false && Timer.isTimesUp==false && NumberOfEnemies7.PlayerHasWon==false)
 				{
 					audio.PlayOneShot(PlayerMoveAudio);
 					// Blocks further taps until the enemy turn has finished.
@@ -232,8 +232,7 @@ public class MainPlayerScript7 : MonoBehaviour
 					
 					// The tapped collider's name holds the target row as digits at indices 2 and
 					// 3. Subtracting 48, the code of '0', turns each char into its digit, so
-					// '0','7' becomes row 7. A name shorter than 7 chars throws
-					// IndexOutOfRangeException.
+					// '0','7' becomes row 7. Other colliders (not tiles) were dropped above.
 					char[] X=(HitTile).ToCharArray();
 					XTenth =(short)X[2];
 					XOnce=(short)X[3];
@@ -1255,7 +1254,7 @@ public void MoveEnemy(){
 			// hit.
 			if((E1_X==(Old_X+1) && (E1_Y)==Old_Y) || (E1_X==(Old_X-1) && (E1_Y)==Old_Y ) || (E1_X==(Old_X-1) && (E1_Y)==(Old_Y-1) ) || (E1_X==(Old_X+1) && (E1_Y)==(Old_Y+1)) || ((E1_X)==(Old_X-1) && (E1_Y)==(Old_Y+1)) || ((E1_X)==(Old_X+1) && (E1_Y)==(Old_Y-1)) || ((E1_X)==(Old_X) && (E1_Y)==(Old_Y+1)) || ((E1_X)==(Old_X) && (E1_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E1) Score+=1;
 			// The death marker is placed with the same grid-to-world mapping as in Start, at z =
 			// -6.
 			Vector3 E1_Location=new Vector3();
@@ -1271,7 +1270,7 @@ public void MoveEnemy(){
 		}
 		if((E2_X==(Old_X+1) && (E2_Y)==Old_Y) || (E2_X==(Old_X-1) && (E2_Y)==Old_Y ) || (E2_X==(Old_X-1) && (E2_Y)==(Old_Y-1) ) || (E2_X==(Old_X+1) && (E2_Y)==(Old_Y+1)) || ((E2_X)==(Old_X-1) && (E2_Y)==(Old_Y+1)) || ((E2_X)==(Old_X+1) && (E2_Y)==(Old_Y-1)) || ((E2_X)==(Old_X) && (E2_Y)==(Old_Y+1)) || ((E2_X)==(Old_X) && (E2_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E2) Score+=1;
 			Vector3 E2_Location=new Vector3();
 			E2_Location.x=-25+((E2_Y-1)*1.5f);
 			E2_Location.y=15-((E2_X-1)*1.5f);
@@ -1283,7 +1282,7 @@ public void MoveEnemy(){
 		}
 		if((E3_X==(Old_X+1) && (E3_Y)==Old_Y) || (E3_X==(Old_X-1) && (E3_Y)==Old_Y ) || (E3_X==(Old_X-1) && (E3_Y)==(Old_Y-1) ) || (E3_X==(Old_X+1) && (E3_Y)==(Old_Y+1)) || ((E3_X)==(Old_X-1) && (E3_Y)==(Old_Y+1)) || ((E3_X)==(Old_X+1) && (E3_Y)==(Old_Y-1)) || ((E3_X)==(Old_X) && (E3_Y)==(Old_Y+1)) || ((E3_X)==(Old_X) && (E3_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E3) Score+=1;
 			Vector3 E3_Location=new Vector3();
 			E3_Location.x=-25+((E3_Y-1)*1.5f);
 			E3_Location.y=15-((E3_X-1)*1.5f);
@@ -1295,7 +1294,7 @@ public void MoveEnemy(){
 		}
 		if((E4_X==(Old_X+1) && (E4_Y)==Old_Y) || (E4_X==(Old_X-1) && (E4_Y)==Old_Y ) || (E4_X==(Old_X-1) && (E4_Y)==(Old_Y-1) ) || (E4_X==(Old_X+1) && (E4_Y)==(Old_Y+1)) || ((E4_X)==(Old_X-1) && (E4_Y)==(Old_Y+1)) || ((E4_X)==(Old_X+1) && (E4_Y)==(Old_Y-1)) || ((E4_X)==(Old_X) && (E4_Y)==(Old_Y+1)) || ((E4_X)==(Old_X) && (E4_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E4) Score+=1;
 			Vector3 E4_Location=new Vector3();
 			E4_Location.x=-25+((E4_Y-1)*1.5f);
 			E4_Location.y=15-((E4_X-1)*1.5f);
@@ -1307,7 +1306,7 @@ public void MoveEnemy(){
 		}
 		if((E5_X==(Old_X+1) && (E5_Y)==Old_Y) || (E5_X==(Old_X-1) && (E5_Y)==Old_Y ) || (E5_X==(Old_X-1) && (E5_Y)==(Old_Y-1) ) || (E5_X==(Old_X+1) && (E5_Y)==(Old_Y+1)) || ((E5_X)==(Old_X-1) && (E5_Y)==(Old_Y+1)) || ((E5_X)==(Old_X+1) && (E5_Y)==(Old_Y-1)) || ((E5_X)==(Old_X) && (E5_Y)==(Old_Y+1)) || ((E5_X)==(Old_X) && (E5_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E5) Score+=1;
 			Vector3 E5_Location=new Vector3();
 			E5_Location.x=-25+((E5_Y-1)*1.5f);
 			E5_Location.y=15-((E5_X-1)*1.5f);
@@ -1319,7 +1318,7 @@ public void MoveEnemy(){
 		}
 		if((E6_X==(Old_X+1) && (E6_Y)==Old_Y) || (E6_X==(Old_X-1) && (E6_Y)==Old_Y ) || (E6_X==(Old_X-1) && (E6_Y)==(Old_Y-1) ) || (E6_X==(Old_X+1) && (E6_Y)==(Old_Y+1)) || ((E6_X)==(Old_X-1) && (E6_Y)==(Old_Y+1)) || ((E6_X)==(Old_X+1) && (E6_Y)==(Old_Y-1)) || ((E6_X)==(Old_X) && (E6_Y)==(Old_Y+1)) || ((E6_X)==(Old_X) && (E6_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E6) Score+=1;
 			Vector3 E6_Location=new Vector3();
 			E6_Location.x=-25+((E6_Y-1)*1.5f);
 			E6_Location.y=15-((E6_X-1)*1.5f);
@@ -1331,7 +1330,7 @@ public void MoveEnemy(){
 		}
 		if((E7_X==(Old_X+1) && (E7_Y)==Old_Y) || (E7_X==(Old_X-1) && (E7_Y)==Old_Y ) || (E7_X==(Old_X-1) && (E7_Y)==(Old_Y-1) ) || (E7_X==(Old_X+1) && (E7_Y)==(Old_Y+1)) || ((E7_X)==(Old_X-1) && (E7_Y)==(Old_Y+1)) || ((E7_X)==(Old_X+1) && (E7_Y)==(Old_Y-1)) || ((E7_X)==(Old_X) && (E7_Y)==(Old_Y+1)) || ((E7_X)==(Old_X) && (E7_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E7) Score+=1;
 			Vector3 E7_Location=new Vector3();
 			E7_Location.x=-25+((E7_Y-1)*1.5f);
 			E7_Location.y=15-((E7_X-1)*1.5f);
@@ -1343,7 +1342,7 @@ public void MoveEnemy(){
 		}
 		if((E8_X==(Old_X+1) && (E8_Y)==Old_Y) || (E8_X==(Old_X-1) && (E8_Y)==Old_Y ) || (E8_X==(Old_X-1) && (E8_Y)==(Old_Y-1) ) || (E8_X==(Old_X+1) && (E8_Y)==(Old_Y+1)) || ((E8_X)==(Old_X-1) && (E8_Y)==(Old_Y+1)) || ((E8_X)==(Old_X+1) && (E8_Y)==(Old_Y-1)) || ((E8_X)==(Old_X) && (E8_Y)==(Old_Y+1)) || ((E8_X)==(Old_X) && (E8_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E8) Score+=1;
 			Vector3 E8_Location=new Vector3();
 			E8_Location.x=-25+((E8_Y-1)*1.5f);
 			E8_Location.y=15-((E8_X-1)*1.5f);
@@ -1355,7 +1354,7 @@ public void MoveEnemy(){
 		}
 		if((E9_X==(Old_X+1) && (E9_Y)==Old_Y) || (E9_X==(Old_X-1) && (E9_Y)==Old_Y ) || (E9_X==(Old_X-1) && (E9_Y)==(Old_Y-1) ) || (E9_X==(Old_X+1) && (E9_Y)==(Old_Y+1)) || ((E9_X)==(Old_X-1) && (E9_Y)==(Old_Y+1)) || ((E9_X)==(Old_X+1) && (E9_Y)==(Old_Y-1)) || ((E9_X)==(Old_X) && (E9_Y)==(Old_Y+1)) || ((E9_X)==(Old_X) && (E9_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E9) Score+=1;
 			Vector3 E9_Location=new Vector3();
 			E9_Location.x=-25+((E9_Y-1)*1.5f);
 			E9_Location.y=15-((E9_X-1)*1.5f);
@@ -1367,7 +1366,7 @@ public void MoveEnemy(){
 		}
 		if((E10_X==(Old_X+1) && (E10_Y)==Old_Y) || (E10_X==(Old_X-1) && (E10_Y)==Old_Y ) || (E10_X==(Old_X-1) && (E10_Y)==(Old_Y-1) ) || (E10_X==(Old_X+1) && (E10_Y)==(Old_Y+1)) || ((E10_X)==(Old_X-1) && (E10_Y)==(Old_Y+1)) || ((E10_X)==(Old_X+1) && (E10_Y)==(Old_Y-1)) || ((E10_X)==(Old_X) && (E10_Y)==(Old_Y+1)) || ((E10_X)==(Old_X) && (E10_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E10) Score+=1;
 			Vector3 E10_Location=new Vector3();
 			E10_Location.x=-25+((E10_Y-1)*1.5f);
 			E10_Location.y=15-((E10_X-1)*1.5f);
@@ -1379,7 +1378,7 @@ public void MoveEnemy(){
 		}
 		if((E11_X==(Old_X+1) && (E11_Y)==Old_Y) || (E11_X==(Old_X-1) && (E11_Y)==Old_Y ) || (E11_X==(Old_X-1) && (E11_Y)==(Old_Y-1) ) || (E11_X==(Old_X+1) && (E11_Y)==(Old_Y+1)) || ((E11_X)==(Old_X-1) && (E11_Y)==(Old_Y+1)) || ((E11_X)==(Old_X+1) && (E11_Y)==(Old_Y-1)) || ((E11_X)==(Old_X) && (E11_Y)==(Old_Y+1)) || ((E11_X)==(Old_X) && (E11_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E11) Score+=1;
 			Vector3 E11_Location=new Vector3();
 			E11_Location.x=-25+((E11_Y-1)*1.5f);
 			E11_Location.y=15-((E11_X-1)*1.5f);
@@ -1391,7 +1390,7 @@ public void MoveEnemy(){
 		}
 		if((E12_X==(Old_X+1) && (E12_Y)==Old_Y) || (E12_X==(Old_X-1) && (E12_Y)==Old_Y ) || (E12_X==(Old_X-1) && (E12_Y)==(Old_Y-1) ) || (E12_X==(Old_X+1) && (E12_Y)==(Old_Y+1)) || ((E12_X)==(Old_X-1) && (E12_Y)==(Old_Y+1)) || ((E12_X)==(Old_X+1) && (E12_Y)==(Old_Y-1)) || ((E12_X)==(Old_X) && (E12_Y)==(Old_Y+1)) || ((E12_X)==(Old_X) && (E12_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E12) Score+=1;
 			Vector3 E12_Location=new Vector3();
 			E12_Location.x=-25+((E12_Y-1)*1.5f);
 			E12_Location.y=15-((E12_X-1)*1.5f);
@@ -1403,7 +1402,7 @@ public void MoveEnemy(){
 		}
 		if((E13_X==(Old_X+1) && (E13_Y)==Old_Y) || (E13_X==(Old_X-1) && (E13_Y)==Old_Y ) || (E13_X==(Old_X-1) && (E13_Y)==(Old_Y-1) ) || (E13_X==(Old_X+1) && (E13_Y)==(Old_Y+1)) || ((E13_X)==(Old_X-1) && (E13_Y)==(Old_Y+1)) || ((E13_X)==(Old_X+1) && (E13_Y)==(Old_Y-1)) || ((E13_X)==(Old_X) && (E13_Y)==(Old_Y+1)) || ((E13_X)==(Old_X) && (E13_Y)==(Old_Y-1)))
 		{
-			Score+=1;
+			if(E13) Score+=1;
 			Vector3 E13_Location=new Vector3();
 			E13_Location.x=-25+((E13_Y-1)*1.5f);
 			E13_Location.y=15-((E13_X-1)*1.5f);

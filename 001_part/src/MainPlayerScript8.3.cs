@@ -71,12 +71,12 @@ if (
  (E1_X==Old_X && E1_Y==Old_Y+1) ||
  (E1_X==Old_X && E1_Y==Old_Y-1)
  ){
-Score++;
+if(E1) Score++;
 	// Grid to world: column Y sets x, row X sets y, 1.5 units per cell, cell (1,1) at (-25,15).
 	// For row 3, column 5: x = -25+4*1.5 = -19, y = 15-2*1.5 = 12.
 	Vector3  newx = new Vector3(-25+ (E1_Y-1)*1.5f,15- (E1_X-1)*1.5f,-6);
-// The spawn is skipped when E1 is already gone, but Score still rises whenever its stored
-// coordinates match a neighbouring cell.
+// The point and the spawn are both skipped when E1 is already gone, although its stored
+// coordinates may still match a neighbouring cell.
 if(E1){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
 }
@@ -92,7 +92,7 @@ if (
  (E2_X==Old_X && E2_Y==Old_Y+1) ||
  (E2_X==Old_X && E2_Y==Old_Y-1)
  ){
-Score++;
+if(E2) Score++;
 	Vector3  newx = new Vector3(-25+ (E2_Y-1)*1.5f,15- (E2_X-1)*1.5f,-6);
 if(E2){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -109,7 +109,7 @@ if (
  (E3_X==Old_X && E3_Y==Old_Y+1) ||
  (E3_X==Old_X && E3_Y==Old_Y-1)
  ){
-Score++;
+if(E3) Score++;
 	Vector3  newx = new Vector3(-25+ (E3_Y-1)*1.5f,15- (E3_X-1)*1.5f,-6);
 if(E3){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -126,7 +126,7 @@ if (
  (E4_X==Old_X && E4_Y==Old_Y+1) ||
  (E4_X==Old_X && E4_Y==Old_Y-1)
  ){
-Score++;
+if(E4) Score++;
 	Vector3  newx = new Vector3(-25+ (E4_Y-1)*1.5f,15- (E4_X-1)*1.5f,-6);
 if(E4){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -143,7 +143,7 @@ if (
  (E5_X==Old_X && E5_Y==Old_Y+1) ||
  (E5_X==Old_X && E5_Y==Old_Y-1)
  ){
-Score++;
+if(E5) Score++;
 	Vector3  newx = new Vector3(-25+ (E5_Y-1)*1.5f,15- (E5_X-1)*1.5f,-6);
 if(E5){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -160,7 +160,7 @@ if (
  (E6_X==Old_X && E6_Y==Old_Y+1) ||
  (E6_X==Old_X && E6_Y==Old_Y-1)
  ){
-Score++;
+if(E6) Score++;
 	Vector3  newx = new Vector3(-25+ (E6_Y-1)*1.5f,15- (E6_X-1)*1.5f,-6);
 if(E6){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -177,7 +177,7 @@ if (
  (E7_X==Old_X && E7_Y==Old_Y+1) ||
  (E7_X==Old_X && E7_Y==Old_Y-1)
  ){
-Score++;
+if(E7) Score++;
 	Vector3  newx = new Vector3(-25+ (E7_Y-1)*1.5f,15- (E7_X-1)*1.5f,-6);
 if(E7){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -194,7 +194,7 @@ if (
  (E8_X==Old_X && E8_Y==Old_Y+1) ||
  (E8_X==Old_X && E8_Y==Old_Y-1)
  ){
-Score++;
+if(E8) Score++;
 	Vector3  newx = new Vector3(-25+ (E8_Y-1)*1.5f,15- (E8_X-1)*1.5f,-6);
 if(E8){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -211,7 +211,7 @@ if (
  (E9_X==Old_X && E9_Y==Old_Y+1) ||
  (E9_X==Old_X && E9_Y==Old_Y-1)
  ){
-Score++;
+if(E9) Score++;
 	Vector3  newx = new Vector3(-25+ (E9_Y-1)*1.5f,15- (E9_X-1)*1.5f,-6);
 if(E9){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -228,7 +228,7 @@ if (
  (E10_X==Old_X && E10_Y==Old_Y+1) ||
  (E10_X==Old_X && E10_Y==Old_Y-1)
  ){
-Score++;
+if(E10) Score++;
 	Vector3  newx = new Vector3(-25+ (E10_Y-1)*1.5f,15- (E10_X-1)*1.5f,-6);
 if(E10){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -245,7 +245,7 @@ if (
  (E11_X==Old_X && E11_Y==Old_Y+1) ||
  (E11_X==Old_X && E11_Y==Old_Y-1)
  ){
-Score++;
+if(E11) Score++;
 	Vector3  newx = new Vector3(-25+ (E11_Y-1)*1.5f,15- (E11_X-1)*1.5f,-6);
 if(E11){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -262,7 +262,7 @@ if (
  (E12_X==Old_X && E12_Y==Old_Y+1) ||
  (E12_X==Old_X && E12_Y==Old_Y-1)
  ){
-Score++;
+if(E12) Score++;
 	Vector3  newx = new Vector3(-25+ (E12_Y-1)*1.5f,15- (E12_X-1)*1.5f,-6);
 if(E12){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -279,7 +279,7 @@ if (
  (E13_X==Old_X && E13_Y==Old_Y+1) ||
  (E13_X==Old_X && E13_Y==Old_Y-1)
  ){
-Score++;
+if(E13) Score++;
 	Vector3  newx = new Vector3(-25+ (E13_Y-1)*1.5f,15- (E13_X-1)*1.5f,-6);
 if(E13){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
@@ -296,7 +296,7 @@ if (
  (E14_X==Old_X && E14_Y==Old_Y+1) ||
  (E14_X==Old_X && E14_Y==Old_Y-1)
  ){
-Score++;
+if(E14) Score++;
 	Vector3  newx = new Vector3(-25+ (E14_Y-1)*1.5f,15- (E14_X-1)*1.5f,-6);
 if(E14){
 GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;

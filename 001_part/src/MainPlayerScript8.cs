@@ -377,9 +377,9 @@ public partial class MainPlayerScript8 : MonoBehaviour
 			RaycastHit hit = new RaycastHit();
 			Ray ray_ = Camera.main.ScreenPointToRay(Input.mousePosition);
 			
-			// A tap counts only on a collider within 1000 units, while the game is running,
+			// A tap counts only on a tile's collider within 1000 units, while the game is running,
 			// unpaused, before time is up and before the level is won.
-			if(Physics.Raycast(ray_,out hit,1000.0f) && EnableTap == kq && isPause == false && Timer.isTimesUp == false
+			if(Physics.Raycast(ray_,out hit,1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap == kq && isPause == false && Timer.isTimesUp == false
 				&& NumberOfEnemies8.PlayerHasWon == false)
 			{
 				audio.PlayOneShot(PlayerMoveAudio);
@@ -391,8 +391,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
 				
 				char[] SplitCharacters = HitTile.ToCharArray();
 				// Characters at indexes 2-3 must be ASCII digits giving the row, and 5-6 the
-				// column; subtracting 48 ('0') turns each into its value. A name shorter than
-				// seven characters throws IndexOutOfRangeException. Example: digits "05" and "12"
+				// column; subtracting 48 ('0') turns each into its value. Example: digits "05" and "12"
 				// give New_X = 5, New_Y = 12.
 				XTenth = SplitCharacters[2];
 				XOnce =SplitCharacters[3];

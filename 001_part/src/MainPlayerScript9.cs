@@ -293,7 +293,7 @@ public partial class MainPlayerScript9 : MonoBehaviour {
 			//The script calculates the mouse ray when the player clicks the mouse button:
 			Ray Mouseray = Camera.main.ScreenPointToRay (Input.mousePosition);	
 			//calculates the ray collision:
-			if(Physics.Raycast(Mouseray, out hit, 1000.0f) && EnableTap==EnableKeyPress && !isPause && !Timer.isTimesUp && !NumberOfEnemies9.PlayerHasWon)
+			if(Physics.Raycast(Mouseray, out hit, 1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==EnableKeyPress && !isPause && !Timer.isTimesUp && !NumberOfEnemies9.PlayerHasWon)
 			{
 				audio.PlayOneShot(PlayerMoveAudio);
 				EnableTap=false;
@@ -301,7 +301,7 @@ public partial class MainPlayerScript9 : MonoBehaviour {
 				char []HitTileName = HitTile.ToCharArray();
 				// The tile's collider name must have two-digit row digits at indices 2-3 and
 				// column digits at indices 5-6. Subtracting 48 turns each ASCII digit into its
-				// value, so "0" and "7" give row 7. A name shorter than 7 characters throws here.
+				// value, so "0" and "7" give row 7.
 				XTenth = HitTileName[2];
 				XOnce =  HitTileName[3];
 				XTenth -= 48;
