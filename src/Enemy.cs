@@ -15,7 +15,7 @@ public class Enemy : MonoBehaviour
         {
             // The stationary enemy spawns at the other enemy's position, not this one's, and this
             // enemy then removes itself.
-            GameObject instance = (GameObject)Instantiate(StaticEnemy, other.transform.position, Quaternion.identity);
+            Instantiate(StaticEnemy, other.transform.position, Quaternion.identity);
             Destroy(gameObject);
         }
         if (other.collider.tag == "bomb")

@@ -197,7 +197,7 @@ public class MainPlayerScript1 : MonoBehaviour
 	/// WaitForEnemyTurn.
 	/// </summary>
 	public void Update()
-	{ bool Condition=true;
+	{
 		if(isSuperMan)
 		{
 			if(Superman)
@@ -221,7 +221,7 @@ public class MainPlayerScript1 : MonoBehaviour
 			
             // Taps that land between tiles, on a collider that is not a tile (an enemy, a pick-up,
             // the player) or before the enemies have moved are dropped.
-            if (Physics.Raycast(ray, out raycastHit, 1000) && System.Text.RegularExpressions.Regex.IsMatch(raycastHit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==Condition)
+            if (Physics.Raycast(ray, out raycastHit, 1000) && System.Text.RegularExpressions.Regex.IsMatch(raycastHit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==true)
 			{
 			if(isPause==false && Timer.isTimesUp==false && NumberOfEnemies1.PlayerHasWon==false)
 				{audio.PlayOneShot(PlayerMoveAudio);
@@ -1026,7 +1026,7 @@ public class MainPlayerScript1 : MonoBehaviour
 	/// life ends the game.
 	/// </summary>
 	public void CheckForCollisions()
-	{bool Condition = true;
+	{
 		if(isSuperMan==false)
 		{
 	            
@@ -1146,7 +1146,7 @@ public class MainPlayerScript1 : MonoBehaviour
 				}
 		}
 		
-		else if(isSuperMan == Condition)
+		else if(isSuperMan == true)
 		{
 			// All four checks run inside this branch, so every enemy on the player's cell is
 			// destroyed in the same turn. Invincibility is used up by the first one.

@@ -888,7 +888,7 @@ public class MainPlayerScript2 : MonoBehaviour {
 					// The block is spawned only while the enemy object still exists. Destroy on an
 					// enemy that is already gone does nothing here.
 					if (E1){
-					GameObject enemy_clone = (GameObject)Instantiate(StaticEnemy,pos,Quaternion.identity);} //INSTANTIATE THE BLOCKS
+					Instantiate(StaticEnemy,pos,Quaternion.identity);} //INSTANTIATE THE BLOCKS
 					Destroy(E1); //DESTROY ENEMY COINCIDING WITH THE IF CLAUSE
 				} // kung tama ung
 				
@@ -902,7 +902,7 @@ public class MainPlayerScript2 : MonoBehaviour {
 					pos.y = (15 - (E2_X - 1) * 1.5f);
 					pos.z = -6;
 					if (E2){
-					GameObject enemy_clone = (GameObject)Instantiate(StaticEnemy,pos,Quaternion.identity);}
+					Instantiate(StaticEnemy,pos,Quaternion.identity);}
 					Destroy(E2);
 					
 				} // kung tama ung
@@ -916,7 +916,7 @@ public class MainPlayerScript2 : MonoBehaviour {
 					pos.y = (15 - (E3_X - 1) * 1.5f);
 					pos.z = -6;
 					if (E3){
-					GameObject enemy_clone = (GameObject)Instantiate(StaticEnemy,pos,Quaternion.identity);}
+					Instantiate(StaticEnemy,pos,Quaternion.identity);}
 					Destroy(E3);
 					
 				} // kung tama ung
@@ -930,7 +930,7 @@ public class MainPlayerScript2 : MonoBehaviour {
 					pos.y = (15 - (E4_X - 1) * 1.5f);
 					pos.z = -6;
 					if (E4){
-					GameObject enemy_clone = (GameObject)Instantiate(StaticEnemy,pos,Quaternion.identity);}
+					Instantiate(StaticEnemy,pos,Quaternion.identity);}
 					Destroy(E4);
 					
 				} // kung tama ung
@@ -944,7 +944,7 @@ public class MainPlayerScript2 : MonoBehaviour {
 					pos.y = (15 - (E5_X - 1) * 1.5f);
 					pos.z = -6;
 					if (E5){
-					GameObject enemy_clone = (GameObject)Instantiate(StaticEnemy,pos,Quaternion.identity);}
+					Instantiate(StaticEnemy,pos,Quaternion.identity);}
 					Destroy(E5);
 					
 				} // kung tama ung

@@ -1366,7 +1366,7 @@ public class MainPlayerScript3 : MonoBehaviour
                 // enemy.
                 if (E1)
 				{
-					GameObject clone = (GameObject)Instantiate(StaticEnemy, x, Quaternion.identity);	
+					Instantiate(StaticEnemy, x, Quaternion.identity);	
 				}
 				// Destroy takes effect at the end of the frame. From the next turn the E1 checks
 				// in MoveEnemy and CheckForCollisions treat this enemy as gone. Its grid fields
@@ -1384,7 +1384,7 @@ public class MainPlayerScript3 : MonoBehaviour
 				y.z = -6;
 				if (E2)
 				{
-					GameObject clone = (GameObject)Instantiate(StaticEnemy, y, Quaternion.identity);	
+					Instantiate(StaticEnemy, y, Quaternion.identity);	
 				}
 				Destroy(E2);
 			}
@@ -1399,7 +1399,7 @@ public class MainPlayerScript3 : MonoBehaviour
 				z.z = -6;
 				if (E3)
 				{
-					GameObject clone = (GameObject)Instantiate(StaticEnemy, z, Quaternion.identity);	
+					Instantiate(StaticEnemy, z, Quaternion.identity);	
 				}
 				Destroy(E3);
 			}
@@ -1414,7 +1414,7 @@ public class MainPlayerScript3 : MonoBehaviour
 				ff.z = -6;
 				if (E4)
 				{
-					GameObject clone = (GameObject)Instantiate(StaticEnemy, ff, Quaternion.identity);	
+					Instantiate(StaticEnemy, ff, Quaternion.identity);	
 				}
 				Destroy(E4);
 			}
@@ -1429,7 +1429,7 @@ public class MainPlayerScript3 : MonoBehaviour
 				fh.z = -6;
 				if (E5)
 				{
-					GameObject clone = (GameObject)Instantiate(StaticEnemy, fh, Quaternion.identity);	
+					Instantiate(StaticEnemy, fh, Quaternion.identity);	
 				}
 				Destroy(E5);
 			}
@@ -1444,7 +1444,7 @@ public class MainPlayerScript3 : MonoBehaviour
 				fj.z = -6;
 				if (E6)
 				{
-					GameObject clone = (GameObject)Instantiate(StaticEnemy, fj, Quaternion.identity);	
+					Instantiate(StaticEnemy, fj, Quaternion.identity);	
 				}
 				Destroy(E6);
 			}
@@ -1459,7 +1459,7 @@ public class MainPlayerScript3 : MonoBehaviour
 				fl.z = -6;
 				if (E7)
 				{
-					GameObject clone = (GameObject)Instantiate(StaticEnemy, fl, Quaternion.identity);	
+					Instantiate(StaticEnemy, fl, Quaternion.identity);	
 				}
 				Destroy(E7);
 			}

@@ -1458,7 +1458,7 @@ public GameObject gameOver;
 					// effect here.
 					if (E1)
 					{
-						GameObject smthz = Instantiate(StaticEnemy, pos, Quaternion.identity) as GameObject;
+						Instantiate(StaticEnemy, pos, Quaternion.identity);
 					}
 					Destroy(E1);
 				}
@@ -1480,7 +1480,7 @@ public GameObject gameOver;
 					pos.z = -6;
 					if (E2)
 					{
-						GameObject smthz = Instantiate(StaticEnemy, pos, Quaternion.identity) as GameObject;
+						Instantiate(StaticEnemy, pos, Quaternion.identity);
 					}
 					Destroy(E2);
 				}
@@ -1502,7 +1502,7 @@ public GameObject gameOver;
 					pos.z = -6;
 					if (E3)
 					{
-						GameObject smthz = Instantiate(StaticEnemy, pos, Quaternion.identity) as GameObject;
+						Instantiate(StaticEnemy, pos, Quaternion.identity);
 					}
 					Destroy(E3);
 				}
@@ -1524,7 +1524,7 @@ public GameObject gameOver;
 						pos.z = -6;
 						if (E4)
 						{
-							GameObject smthz = Instantiate(StaticEnemy, pos, Quaternion.identity) as GameObject;
+							Instantiate(StaticEnemy, pos, Quaternion.identity);
 						}
 						Destroy(E4);
 					}
@@ -1546,7 +1546,7 @@ public GameObject gameOver;
 						pos.z = -6;
 						if (E5)
 						{
-							GameObject smthz = Instantiate(StaticEnemy, pos, Quaternion.identity) as GameObject;
+							Instantiate(StaticEnemy, pos, Quaternion.identity);
 						}
 						Destroy(E5);
 					}
@@ -1568,7 +1568,7 @@ public GameObject gameOver;
 						pos.z = -6;
 						if (E6)
 						{
-							GameObject smthz = Instantiate(StaticEnemy, pos, Quaternion.identity) as GameObject;
+							Instantiate(StaticEnemy, pos, Quaternion.identity);
 						}
 						Destroy(E6);
 					}
@@ -1590,7 +1590,7 @@ public GameObject gameOver;
 						pos.z = -6;
 						if (E7)
 						{
-							GameObject smthz = Instantiate(StaticEnemy, pos, Quaternion.identity) as GameObject;
+							Instantiate(StaticEnemy, pos, Quaternion.identity);
 						}
 						Destroy(E7);
 					}
@@ -1707,8 +1707,6 @@ public GameObject gameOver;
 	/// </summary>
 	public void CheckForCollisions()
 	{
-		//This will allow the teleport function not to mess-up the collisions
-		bool test1 = true;
 		// The branch is chosen once, before any check. With the power-up, every enemy on the
 		// player's cell this turn is destroyed, even though the flag clears on the first one.
 		if (isSuperMan != true)
@@ -1945,7 +1943,7 @@ public GameObject gameOver;
 			}
 		}
 		//If player has superman
-		else if (isSuperMan == test1)
+		else if (isSuperMan == true)
 		{
 			
 			//Enemy 1n will be removed from the scene

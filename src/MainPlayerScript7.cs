@@ -1264,7 +1264,7 @@ public void MoveEnemy(){
 			if(E1){
 				// The marker is spawned only while the enemy object still exists. Destroy on a
 				// destroyed reference does nothing in Unity.
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E1_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E1_Location,Quaternion.identity);
 			}
 			Destroy(E1);
 		}
@@ -1276,7 +1276,7 @@ public void MoveEnemy(){
 			E2_Location.y=15-((E2_X-1)*1.5f);
 			E2_Location.z=-6;
 			if(E2){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E2_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E2_Location,Quaternion.identity);
 			}
 			Destroy(E2);
 		}
@@ -1288,7 +1288,7 @@ public void MoveEnemy(){
 			E3_Location.y=15-((E3_X-1)*1.5f);
 			E3_Location.z=-6;
 			if(E3){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E3_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E3_Location,Quaternion.identity);
 			}
 			Destroy(E3);
 		}
@@ -1300,7 +1300,7 @@ public void MoveEnemy(){
 			E4_Location.y=15-((E4_X-1)*1.5f);
 			E4_Location.z=-6;
 			if(E4){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E4_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E4_Location,Quaternion.identity);
 			}
 			Destroy(E4);
 		}
@@ -1312,7 +1312,7 @@ public void MoveEnemy(){
 			E5_Location.y=15-((E5_X-1)*1.5f);
 			E5_Location.z=-6;
 			if(E5){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E5_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E5_Location,Quaternion.identity);
 			}
 			Destroy(E5);
 		}
@@ -1324,7 +1324,7 @@ public void MoveEnemy(){
 			E6_Location.y=15-((E6_X-1)*1.5f);
 			E6_Location.z=-6;
 			if(E6){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E6_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E6_Location,Quaternion.identity);
 			}
 			Destroy(E6);
 		}
@@ -1336,7 +1336,7 @@ public void MoveEnemy(){
 			E7_Location.y=15-((E7_X-1)*1.5f);
 			E7_Location.z=-6;
 			if(E7){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E7_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E7_Location,Quaternion.identity);
 			}
 			Destroy(E7);
 		}
@@ -1348,7 +1348,7 @@ public void MoveEnemy(){
 			E8_Location.y=15-((E8_X-1)*1.5f);
 			E8_Location.z=-6;
 			if(E8){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E8_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E8_Location,Quaternion.identity);
 			}
 			Destroy(E8);
 		}
@@ -1360,7 +1360,7 @@ public void MoveEnemy(){
 			E9_Location.y=15-((E9_X-1)*1.5f);
 			E9_Location.z=-6;
 			if(E9){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E9_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E9_Location,Quaternion.identity);
 			}
 			Destroy(E9);
 		}
@@ -1372,7 +1372,7 @@ public void MoveEnemy(){
 			E10_Location.y=15-((E10_X-1)*1.5f);
 			E10_Location.z=-6;
 			if(E10){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E10_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E10_Location,Quaternion.identity);
 			}
 			Destroy(E10);
 		}
@@ -1384,7 +1384,7 @@ public void MoveEnemy(){
 			E11_Location.y=15-((E11_X-1)*1.5f);
 			E11_Location.z=-6;
 			if(E11){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E11_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E11_Location,Quaternion.identity);
 			}
 			Destroy(E11);
 		}
@@ -1396,7 +1396,7 @@ public void MoveEnemy(){
 			E12_Location.y=15-((E12_X-1)*1.5f);
 			E12_Location.z=-6;
 			if(E12){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E12_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E12_Location,Quaternion.identity);
 			}
 			Destroy(E12);
 		}
@@ -1408,7 +1408,7 @@ public void MoveEnemy(){
 			E13_Location.y=15-((E13_X-1)*1.5f);
 			E13_Location.z=-6;
 			if(E13){
-				GameObject EnemyDie=(GameObject)Instantiate(StaticEnemy,E13_Location,Quaternion.identity);
+				Instantiate(StaticEnemy,E13_Location,Quaternion.identity);
 			}
 			Destroy(E13);
 		}

@@ -10,10 +10,6 @@ public partial class MainPlayerScript8 : MonoBehaviour
     /// </summary>
     public void CheckForCollisions()   // Checks if Player vs enemies are colliding 
     {
-        // Holds the value true and is used for the game-over flag and the power-up test.
-        bool True;
-        True = true;
-
         // The normal branch costs a life. The power-up branch below destroys the enemy instead and
         // never costs a life.
         if (isSuperMan == false)
@@ -34,7 +30,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             // Same rule as for E1: the enemy must exist and share the player's exact cell.
             if (E2 != null && E2_X == Old_X && E2_Y == Old_Y)
@@ -44,7 +40,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E3 != null && E3_X == Old_X && E3_Y == Old_Y)
                 if (life > 1)
@@ -53,7 +49,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             // A life is taken only when life is above 1 before the hit. The player then gets a new
             // cell and is moved to it on screen.
@@ -64,7 +60,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E5 != null && E5_X == Old_X && E5_Y == Old_Y)
                 if (life > 1)
@@ -73,7 +69,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E6 != null && E6_X == Old_X && E6_Y == Old_Y)
                 if (life > 1)
@@ -82,7 +78,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E7 != null && E7_X == Old_X && E7_Y == Old_Y)
                 if (life > 1)
@@ -91,7 +87,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E8 != null && E8_X == Old_X && E8_Y == Old_Y)
                 if (life > 1)
@@ -100,7 +96,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E9 != null && E9_X == Old_X && E9_Y == Old_Y)
                 if (life > 1)
@@ -109,7 +105,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             // Enemies are tested in a fixed order from E1 to E14. Which enemy costs the life, or
             // the first point under the power-up, depends on this order when two of them share a
@@ -121,7 +117,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E11 != null && E11_X == Old_X && E11_Y == Old_Y)
                 if (life > 1)
@@ -130,7 +126,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E12 != null && E12_X == Old_X && E12_Y == Old_Y)
                 if (life > 1)
@@ -139,7 +135,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E13 != null && E13_X == Old_X && E13_Y == Old_Y)
                 if (life > 1)
@@ -148,7 +144,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
 
             if (E14 != null && E14_X == Old_X && E14_Y == Old_Y)
                 if (life > 1)
@@ -157,9 +153,9 @@ public partial class MainPlayerScript8 : MonoBehaviour
                     pos = transform.position; pos.y = 15 - (Old_X - 1) * 1.5f; transform.position = pos;
                 }
                 else if (life == 1)
-                { life = 0; Destroy(player_Object); isgameOver = True; }
+                { life = 0; Destroy(player_Object); isgameOver = true; }
         }
-        else if (isSuperMan == True)
+        else if (isSuperMan == true)
         {
             // After the first hit clears isSuperMan, this branch keeps running. Any other live
             // enemy on the same cell is still destroyed, and each one adds a point.

@@ -78,7 +78,7 @@ if(E1) Score++;
 // The point and the spawn are both skipped when E1 is already gone, although its stored
 // coordinates may still match a neighbouring cell.
 if(E1){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E1);}
 
@@ -95,7 +95,7 @@ if (
 if(E2) Score++;
 	Vector3  newx = new Vector3(-25+ (E2_Y-1)*1.5f,15- (E2_X-1)*1.5f,-6);
 if(E2){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E2);}
 
@@ -112,7 +112,7 @@ if (
 if(E3) Score++;
 	Vector3  newx = new Vector3(-25+ (E3_Y-1)*1.5f,15- (E3_X-1)*1.5f,-6);
 if(E3){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E3);}
 
@@ -129,7 +129,7 @@ if (
 if(E4) Score++;
 	Vector3  newx = new Vector3(-25+ (E4_Y-1)*1.5f,15- (E4_X-1)*1.5f,-6);
 if(E4){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E4);}
 
@@ -146,7 +146,7 @@ if (
 if(E5) Score++;
 	Vector3  newx = new Vector3(-25+ (E5_Y-1)*1.5f,15- (E5_X-1)*1.5f,-6);
 if(E5){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E5);}
 
@@ -163,7 +163,7 @@ if (
 if(E6) Score++;
 	Vector3  newx = new Vector3(-25+ (E6_Y-1)*1.5f,15- (E6_X-1)*1.5f,-6);
 if(E6){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E6);}
 
@@ -180,7 +180,7 @@ if (
 if(E7) Score++;
 	Vector3  newx = new Vector3(-25+ (E7_Y-1)*1.5f,15- (E7_X-1)*1.5f,-6);
 if(E7){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E7);}
 
@@ -197,7 +197,7 @@ if (
 if(E8) Score++;
 	Vector3  newx = new Vector3(-25+ (E8_Y-1)*1.5f,15- (E8_X-1)*1.5f,-6);
 if(E8){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E8);}
 
@@ -214,7 +214,7 @@ if (
 if(E9) Score++;
 	Vector3  newx = new Vector3(-25+ (E9_Y-1)*1.5f,15- (E9_X-1)*1.5f,-6);
 if(E9){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E9);}
 
@@ -231,7 +231,7 @@ if (
 if(E10) Score++;
 	Vector3  newx = new Vector3(-25+ (E10_Y-1)*1.5f,15- (E10_X-1)*1.5f,-6);
 if(E10){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E10);}
 
@@ -248,7 +248,7 @@ if (
 if(E11) Score++;
 	Vector3  newx = new Vector3(-25+ (E11_Y-1)*1.5f,15- (E11_X-1)*1.5f,-6);
 if(E11){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E11);}
 
@@ -265,7 +265,7 @@ if (
 if(E12) Score++;
 	Vector3  newx = new Vector3(-25+ (E12_Y-1)*1.5f,15- (E12_X-1)*1.5f,-6);
 if(E12){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E12);}
 
@@ -282,7 +282,7 @@ if (
 if(E13) Score++;
 	Vector3  newx = new Vector3(-25+ (E13_Y-1)*1.5f,15- (E13_X-1)*1.5f,-6);
 if(E13){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E13);}
 
@@ -299,7 +299,7 @@ if (
 if(E14) Score++;
 	Vector3  newx = new Vector3(-25+ (E14_Y-1)*1.5f,15- (E14_X-1)*1.5f,-6);
 if(E14){
-GameObject gameObject= (GameObject)Instantiate(StaticEnemy, newx, Quaternion.identity) ;
+Instantiate(StaticEnemy, newx, Quaternion.identity);
 }
 Destroy(E14);}
 		}

@@ -351,8 +351,6 @@ public partial class MainPlayerScript8 : MonoBehaviour
 	}
 
     public virtual void  Update (){
-		// Compared with EnableTap below, so a tap is taken only while EnableTap is true.
-		bool kq = true;
 		
 		// Runs every frame to show either the Superman model or the normal player model. The null
 		// checks allow either object to be left unassigned.
@@ -379,7 +377,7 @@ public partial class MainPlayerScript8 : MonoBehaviour
 			
 			// A tap counts only on a tile's collider within 1000 units, while the game is running,
 			// unpaused, before time is up and before the level is won.
-			if(Physics.Raycast(ray_,out hit,1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap == kq && isPause == false && Timer.isTimesUp == false
+			if(Physics.Raycast(ray_,out hit,1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap == true && isPause == false && Timer.isTimesUp == false
 				&& NumberOfEnemies8.PlayerHasWon == false)
 			{
 				audio.PlayOneShot(PlayerMoveAudio);

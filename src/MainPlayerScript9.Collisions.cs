@@ -11,7 +11,6 @@ public partial class MainPlayerScript9 : MonoBehaviour
     /// </summary>
     public virtual void CheckForCollisions()
     {
-        var qb = true;
         // Check if Main Agent hit by the E agents
         if (isSuperMan == false)
         {
@@ -614,11 +613,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
                 }
             }
         }
-        else if (isSuperMan == qb)
+        else if (isSuperMan == true)
         {
-            // This block is reached only while isSuperMan is true, since it is tested against qb,
-            // which is always true here. The implicit bool skips enemies that were never assigned
-            // or are already destroyed.
+            // This block is reached only while isSuperMan is true. The implicit bool skips enemies
+            // that were never assigned or are already destroyed.
             if (E1 && (E1_X == Old_X && E1_Y == Old_Y))
             {
                 // The power-up ends on the first touch. The remaining checks in this block still

@@ -261,7 +261,6 @@ public partial class MainPlayerScript9 : MonoBehaviour {
 	// Update is called once per frame
 	void Update () 
 	{	
-		bool EnableKeyPress=true;
 		// The renderers are set every frame from isSuperMan, so changing that flag alone switches
 		// between the normal and powered-up look. The null checks let either object be left
 		// unassigned.
@@ -293,7 +292,7 @@ public partial class MainPlayerScript9 : MonoBehaviour {
 			//The script calculates the mouse ray when the player clicks the mouse button:
 			Ray Mouseray = Camera.main.ScreenPointToRay (Input.mousePosition);	
 			//calculates the ray collision:
-			if(Physics.Raycast(Mouseray, out hit, 1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==EnableKeyPress && !isPause && !Timer.isTimesUp && !NumberOfEnemies9.PlayerHasWon)
+			if(Physics.Raycast(Mouseray, out hit, 1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==true && !isPause && !Timer.isTimesUp && !NumberOfEnemies9.PlayerHasWon)
 			{
 				audio.PlayOneShot(PlayerMoveAudio);
 				EnableTap=false;
