@@ -168,77 +168,77 @@ public GameObject gameOver;
 			// Random.Range with integer bounds excludes the maximum. E1 therefore gets row 1 to 4
 			// and column 1 to 8.
 			E1_Y = Random.Range(1, 9);
-			var diff = E1.transform.position;
+			var E1Pos = E1.transform.position;
 			// Grid to world mapping used everywhere in this file: world x = -25 + (column - 1) *
 			// 1.5 and world y = 15 - (row - 1) * 1.5. For example, row 3, column 5 gives x = -19
 			// and y = 12.
-			diff.x = -25 + (E1_Y - 1) * 1.5f;
-			E1.transform.position = diff;
+			E1Pos.x = -25 + (E1_Y - 1) * 1.5f;
+			E1.transform.position = E1Pos;
 			
-			var noflo = E1.transform.position;
-			noflo.y = 15 - (E1_X - 1) * 1.5f;
-			E1.transform.position = noflo;
+			var E1Pos1 = E1.transform.position;
+			E1Pos1.y = 15 - (E1_X - 1) * 1.5f;
+			E1.transform.position = E1Pos1;
 			
 			//changed enemy position update min and max lang ang masyadong magalaw man din pag ganito
 			E2_X = Random.Range(6, 10);
 			E2_Y = Random.Range(1, 9);
-			var diff1 = E2.transform.position;
-			diff1.x = -25 + (E2_Y - 1) * 1.5f;
-			E2.transform.position = diff1;
+			var E2Pos = E2.transform.position;
+			E2Pos.x = -25 + (E2_Y - 1) * 1.5f;
+			E2.transform.position = E2Pos;
 			
-			var noflo1 = E2.transform.position;
-			noflo1.y = 15 - (E2_X - 1) * 1.5f;
-			E2.transform.position = noflo1;
+			var E2Pos1 = E2.transform.position;
+			E2Pos1.y = 15 - (E2_X - 1) * 1.5f;
+			E2.transform.position = E2Pos1;
 			
 			E3_X = Random.Range(11, 15);
 			E3_Y = Random.Range(1, 9);
-			var diff2 = E3.transform.position;
-			diff2.x = -25 + (E3_Y - 1) * 1.5f;
-			E3.transform.position = diff2;
+			var E3Pos = E3.transform.position;
+			E3Pos.x = -25 + (E3_Y - 1) * 1.5f;
+			E3.transform.position = E3Pos;
 			
-			var noflo2 = E3.transform.position;
-			noflo2.y = 15 - (E3_X - 1) * 1.5f;
-			E3.transform.position = noflo2;
+			var E3Pos1 = E3.transform.position;
+			E3Pos1.y = 15 - (E3_X - 1) * 1.5f;
+			E3.transform.position = E3Pos1;
 			
 			E4_X = Random.Range(16, 20);
 			E4_Y = Random.Range(1, 9);
-			var diff3 = E4.transform.position;
-			diff3.x = -25 + (E4_Y - 1) * 1.5f;
-			E4.transform.position = diff3;
+			var E4Pos = E4.transform.position;
+			E4Pos.x = -25 + (E4_Y - 1) * 1.5f;
+			E4.transform.position = E4Pos;
 			
-			var noflo3 = E4.transform.position;
-			noflo3.y = 15 - (E4_X - 1) * 1.5f;
-			E4.transform.position = noflo3;
+			var E4Pos1 = E4.transform.position;
+			E4Pos1.y = 15 - (E4_X - 1) * 1.5f;
+			E4.transform.position = E4Pos1;
 			
 			E5_X = Random.Range(1, 7);
 			E5_Y = Random.Range(11, 20);
-			var diff4 = E5.transform.position;
-			diff4.x = -25 + (E5_Y - 1) * 1.5f;
-			E5.transform.position = diff4;
+			var E5Pos = E5.transform.position;
+			E5Pos.x = -25 + (E5_Y - 1) * 1.5f;
+			E5.transform.position = E5Pos;
 			
-			var noflo4 = E5.transform.position;
-			noflo4.y = 15 - (E5_X - 1) * 1.5f;
-			E5.transform.position = noflo4;
+			var E5Pos1 = E5.transform.position;
+			E5Pos1.y = 15 - (E5_X - 1) * 1.5f;
+			E5.transform.position = E5Pos1;
 			
 			E6_X = Random.Range(8, 14);
 			E6_Y = Random.Range(11, 20);
-			var diff5 = E6.transform.position;
-			diff5.x = -25 + (E6_Y - 1) * 1.5f;
-			E6.transform.position = diff5;
+			var E6Pos = E6.transform.position;
+			E6Pos.x = -25 + (E6_Y - 1) * 1.5f;
+			E6.transform.position = E6Pos;
 			
-			var noflo5 = E6.transform.position;
-			noflo5.y = 15 - (E6_X - 1) * 1.5f;
-			E6.transform.position = noflo5;
+			var E6Pos1 = E6.transform.position;
+			E6Pos1.y = 15 - (E6_X - 1) * 1.5f;
+			E6.transform.position = E6Pos1;
 			
 			E7_X = Random.Range(15, 20);
 			E7_Y = Random.Range(11, 20);
-			var diff6 = E7.transform.position;
-			diff6.x = -25 + (E7_Y - 1) * 1.5f;
-			E7.transform.position = diff6;
+			var E7Pos = E7.transform.position;
+			E7Pos.x = -25 + (E7_Y - 1) * 1.5f;
+			E7.transform.position = E7Pos;
 			
-			var noflo6 = E7.transform.position;
-			noflo6.y = 15 - (E7_X - 1) * 1.5f;
-			E7.transform.position = noflo6;
+			var E7Pos1 = E7.transform.position;
+			E7Pos1.y = 15 - (E7_X - 1) * 1.5f;
+			E7.transform.position = E7Pos1;
 			
 
 	}
@@ -337,21 +337,21 @@ public GameObject gameOver;
 			//This checks how many squares the player has to go down
 			if (Old_X - New_X == 0 && Old_Y - New_Y > 0)
 			{
-				var diff = transform.position;
+				var pos = transform.position;
 				// Mathf.Lerp clamps t to 1. With t = 4000 * smoothDeltaTime, any frame of about a
 				// quarter millisecond or longer gives t of at least 1, so this is a full 1.5 jump
 				// in one frame rather than a glide. For example, at 60 fps t is about 66.
-				diff.x = Mathf.Lerp(transform.position.x, transform.position.x - 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = diff;
+				pos.x = Mathf.Lerp(transform.position.x, transform.position.x - 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
 				Old_Y = Old_Y - 1;
 			}
 			//This checks how many squares the player has to go up
 			else if (Old_X - New_X == 0 && Old_Y - New_Y < 0)
 			{	
-				var noflo = transform.position;
-				noflo.x = Mathf.Lerp(transform.position.x, transform.position.x + 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo;
+				var pos = transform.position;
+				pos.x = Mathf.Lerp(transform.position.x, transform.position.x + 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
 				Old_Y = Old_Y + 1;
 			}
@@ -360,18 +360,18 @@ public GameObject gameOver;
 			{	
 				// Rows grow downward on screen, so moving to a lower row number raises world y by
 				// 1.5.
-				var diff3 = transform.position;
-				diff3.y = Mathf.Lerp(transform.position.y, transform.position.y + 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = diff3;
+				var pos = transform.position;
+				pos.y = Mathf.Lerp(transform.position.y, transform.position.y + 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
 				Old_X = Old_X - 1;
 			}
 			//This checks how many squares the player has to go left
 			else if (Old_X - New_X < 0 && Old_Y - New_Y == 0)
 			{	
-				var noflo1 = transform.position;
-				noflo1.y = Mathf.Lerp(transform.position.y, transform.position.y - 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo1;
+				var pos = transform.position;
+				pos.y = Mathf.Lerp(transform.position.y, transform.position.y - 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
 				Old_X = Old_X + 1;
 			}
@@ -380,13 +380,13 @@ public GameObject gameOver;
 			
 			else if (Old_X - New_X < 0 && Old_Y - New_Y < 0)
 			{	
-				var noflo2 = transform.position;
-				noflo2.x = Mathf.Lerp(transform.position.x, transform.position.x + 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo2;
+				var pos = transform.position;
+				pos.x = Mathf.Lerp(transform.position.x, transform.position.x + 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
-				var noflo3 = transform.position;
-				noflo3.y = Mathf.Lerp(transform.position.y, transform.position.y - 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo3;
+				var pos1 = transform.position;
+				pos1.y = Mathf.Lerp(transform.position.y, transform.position.y - 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos1;
 				
 				Old_X = Old_X + 1;
 				Old_Y = Old_Y + 1;
@@ -394,13 +394,13 @@ public GameObject gameOver;
 			
 			else if (Old_X - New_X < 0 && Old_Y - New_Y > 0)
 			{	
-				var noflo8 = transform.position;
-				noflo8.x = Mathf.Lerp(transform.position.x, transform.position.x - 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo8;
+				var pos = transform.position;
+				pos.x = Mathf.Lerp(transform.position.x, transform.position.x - 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
-				var noflo9 = transform.position;
-				noflo9.y = Mathf.Lerp(transform.position.y, transform.position.y - 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo9;
+				var pos1 = transform.position;
+				pos1.y = Mathf.Lerp(transform.position.y, transform.position.y - 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos1;
 				
 				Old_X = Old_X + 1;
 				Old_Y = Old_Y - 1;
@@ -408,13 +408,13 @@ public GameObject gameOver;
 			
 			else if (Old_X - New_X > 0 && Old_Y - New_Y < 0)
 			{
-				var noflo4 = transform.position;
-				noflo4.x = Mathf.Lerp(transform.position.x, transform.position.x + 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo4;
+				var pos = transform.position;
+				pos.x = Mathf.Lerp(transform.position.x, transform.position.x + 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
-				var noflo5 = transform.position;
-				noflo5.y = Mathf.Lerp(transform.position.y, transform.position.y + 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo5;
+				var pos1 = transform.position;
+				pos1.y = Mathf.Lerp(transform.position.y, transform.position.y + 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos1;
 				
 				Old_X = Old_X - 1;
 				Old_Y = Old_Y + 1;
@@ -422,13 +422,13 @@ public GameObject gameOver;
 			
 			else if (Old_X - New_X > 0 && Old_Y - New_Y > 0)
 			{	
-				var noflo6 = transform.position;
-				noflo6.x = Mathf.Lerp(transform.position.x, transform.position.x - 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo6;
+				var pos = transform.position;
+				pos.x = Mathf.Lerp(transform.position.x, transform.position.x - 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos;
 				
-				var noflo7 = transform.position;
-				noflo7.y = Mathf.Lerp(transform.position.y, transform.position.y + 1.5f, 4000*Time.smoothDeltaTime);
-				transform.position = noflo7;
+				var pos1 = transform.position;
+				pos1.y = Mathf.Lerp(transform.position.y, transform.position.y + 1.5f, 4000*Time.smoothDeltaTime);
+				transform.position = pos1;
 				
 				Old_X = Old_X - 1;
 				Old_Y = Old_Y - 1;
@@ -456,10 +456,9 @@ public GameObject gameOver;
 			{
 				if (E1)
 				{
-					var yawa = E1.transform.position.x;
-					var diff = E1.transform.position;
-					diff.x = Mathf.Lerp(yawa, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = diff;
+					var E1Pos = E1.transform.position;
+					E1Pos.x = Mathf.Lerp(E1.transform.position.x, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 				}
 				
 				E1_Y = E1_Y + 1;
@@ -469,10 +468,9 @@ public GameObject gameOver;
 			{	
 				if (E1)
 				{
-					var yawa1 = E1.transform.position.x; 
-					var noflo = E1.transform.position;
-					noflo.x = Mathf.Lerp(yawa1, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo;
+					var E1Pos = E1.transform.position;
+					E1Pos.x = Mathf.Lerp(E1.transform.position.x, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 				}
 				
 				E1_Y = E1_Y - 1;
@@ -482,10 +480,9 @@ public GameObject gameOver;
 			{	
 				if (E1)
 				{
-					var yawa2 = E1.transform.position.y;
-					var diff3 = E1.transform.position;
-					diff3.y = Mathf.Lerp(yawa2, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = diff3;
+					var E1Pos = E1.transform.position;
+					E1Pos.y = Mathf.Lerp(E1.transform.position.y, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 				}
 				
 				E1_X = E1_X + 1;
@@ -495,10 +492,9 @@ public GameObject gameOver;
 			{	
 				if (E1)
 				{
-					var yawa3 = E1.transform.position.y;
-					var noflo1 = E1.transform.position;
-					noflo1.y = Mathf.Lerp(yawa3, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo1;
+					var E1Pos = E1.transform.position;
+					E1Pos.y = Mathf.Lerp(E1.transform.position.y, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 				}
 				
 				E1_X = E1_X - 1;
@@ -508,15 +504,13 @@ public GameObject gameOver;
 			{	
 				if (E1)
 				{
-					var yawa4 = E1.transform.position.x;
-					var noflo2 = E1.transform.position;
-					noflo2.x = Mathf.Lerp(yawa4, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo2;
+					var E1Pos = E1.transform.position;
+					E1Pos.x = Mathf.Lerp(E1.transform.position.x, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 					
-					var yawa5 = E1.transform.position.y;
-					var noflo3 = E1.transform.position;
-					noflo3.y = Mathf.Lerp(yawa5, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo3;
+					var E1Pos1 = E1.transform.position;
+					E1Pos1.y = Mathf.Lerp(E1.transform.position.y, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos1;
 				}
 				
 				E1_X = E1_X - 1;
@@ -527,15 +521,13 @@ public GameObject gameOver;
 			{	
 				if (E1)
 				{
-					var yawa6 = E1.transform.position.x;
-					var noflo8 = E1.transform.position;
-					noflo8.x = Mathf.Lerp(yawa6, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo8;
+					var E1Pos = E1.transform.position;
+					E1Pos.x = Mathf.Lerp(E1.transform.position.x, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 					
-					var yawa7 = E1.transform.position.y;
-					var noflo9 = E1.transform.position;
-					noflo9.y = Mathf.Lerp(yawa7, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo9;
+					var E1Pos1 = E1.transform.position;
+					E1Pos1.y = Mathf.Lerp(E1.transform.position.y, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos1;
 				}
 				
 				E1_X = E1_X - 1;
@@ -546,15 +538,13 @@ public GameObject gameOver;
 			{
 				if (E1)
 				{
-					var yawa8 = E1.transform.position.x;
-					var noflo4 = E1.transform.position;
-					noflo4.x = Mathf.Lerp(yawa8, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo4;
+					var E1Pos = E1.transform.position;
+					E1Pos.x = Mathf.Lerp(E1.transform.position.x, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 					
-					var yawa9 = E1.transform.position.y;
-					var noflo5 = E1.transform.position;
-					noflo5.y = Mathf.Lerp(yawa9, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo5;
+					var E1Pos1 = E1.transform.position;
+					E1Pos1.y = Mathf.Lerp(E1.transform.position.y, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos1;
 				}
 				
 				E1_X = E1_X + 1;
@@ -565,15 +555,13 @@ public GameObject gameOver;
 			{	
 				if (E1)
 				{
-					var yawa10 = E1.transform.position.x;
-					var noflo6 = E1.transform.position;
-					noflo6.x = Mathf.Lerp(yawa10, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo6;
+					var E1Pos = E1.transform.position;
+					E1Pos.x = Mathf.Lerp(E1.transform.position.x, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos;
 					
-					var yawa11 = E1.transform.position.y;
-					var noflo7 = E1.transform.position;
-					noflo7.y = Mathf.Lerp(yawa11, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E1.transform.position = noflo7;
+					var E1Pos1 = E1.transform.position;
+					E1Pos1.y = Mathf.Lerp(E1.transform.position.y, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E1.transform.position = E1Pos1;
 				}
 				
 				E1_X = E1_X + 1;
@@ -587,10 +575,9 @@ public GameObject gameOver;
 			{
 				if (E2)
 				{
-					var yawa = E2.transform.position.x;
-					var diff = E2.transform.position;
-					diff.x = Mathf.Lerp(yawa, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = diff;
+					var E2Pos = E2.transform.position;
+					E2Pos.x = Mathf.Lerp(E2.transform.position.x, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 				}
 				
 				E2_Y = E2_Y + 1;
@@ -600,10 +587,9 @@ public GameObject gameOver;
 			{	
 				if (E2)
 				{
-					var yawa1 = E2.transform.position.x; 
-					var noflo = E2.transform.position;
-					noflo.x = Mathf.Lerp(yawa1, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo;
+					var E2Pos = E2.transform.position;
+					E2Pos.x = Mathf.Lerp(E2.transform.position.x, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 				}
 				
 				E2_Y = E2_Y - 1;
@@ -613,10 +599,9 @@ public GameObject gameOver;
 			{	
 				if (E2)
 				{
-					var yawa2 = E2.transform.position.y;
-					var diff3 = E2.transform.position;
-					diff3.y = Mathf.Lerp(yawa2, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = diff3;
+					var E2Pos = E2.transform.position;
+					E2Pos.y = Mathf.Lerp(E2.transform.position.y, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 				}
 				
 				E2_X = E2_X + 1;
@@ -626,10 +611,9 @@ public GameObject gameOver;
 			{	
 				if (E2)
 				{
-					var yawa3 = E2.transform.position.y;
-					var noflo1 = E2.transform.position;
-					noflo1.y = Mathf.Lerp(yawa3, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo1;
+					var E2Pos = E2.transform.position;
+					E2Pos.y = Mathf.Lerp(E2.transform.position.y, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 				}
 				
 				E2_X = E2_X - 1;
@@ -639,15 +623,13 @@ public GameObject gameOver;
 			{	
 				if (E2)
 				{
-					var yawa4 = E2.transform.position.x;
-					var noflo2 = E2.transform.position;
-					noflo2.x = Mathf.Lerp(yawa4, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo2;
+					var E2Pos = E2.transform.position;
+					E2Pos.x = Mathf.Lerp(E2.transform.position.x, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 					
-					var yawa5 = E2.transform.position.y;
-					var noflo3 = E2.transform.position;
-					noflo3.y = Mathf.Lerp(yawa5, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo3;
+					var E2Pos1 = E2.transform.position;
+					E2Pos1.y = Mathf.Lerp(E2.transform.position.y, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos1;
 				}
 				
 				E2_X = E2_X - 1;
@@ -658,15 +640,13 @@ public GameObject gameOver;
 			{	
 				if (E2)
 				{
-					var yawa6 = E2.transform.position.x;
-					var noflo8 = E2.transform.position;
-					noflo8.x = Mathf.Lerp(yawa6, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo8;
+					var E2Pos = E2.transform.position;
+					E2Pos.x = Mathf.Lerp(E2.transform.position.x, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 					
-					var yawa7 = E2.transform.position.y;
-					var noflo9 = E2.transform.position;
-					noflo9.y = Mathf.Lerp(yawa7, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo9;
+					var E2Pos1 = E2.transform.position;
+					E2Pos1.y = Mathf.Lerp(E2.transform.position.y, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos1;
 				}
 				
 				E2_X = E2_X - 1;
@@ -677,15 +657,13 @@ public GameObject gameOver;
 			{
 				if (E2)
 				{
-					var yawa8 = E2.transform.position.x;
-					var noflo4 = E2.transform.position;
-					noflo4.x = Mathf.Lerp(yawa8, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo4;
+					var E2Pos = E2.transform.position;
+					E2Pos.x = Mathf.Lerp(E2.transform.position.x, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 					
-					var yawa9 = E2.transform.position.y;
-					var noflo5 = E2.transform.position;
-					noflo5.y = Mathf.Lerp(yawa9, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo5;
+					var E2Pos1 = E2.transform.position;
+					E2Pos1.y = Mathf.Lerp(E2.transform.position.y, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos1;
 				}
 				
 				E2_X = E2_X + 1;
@@ -696,15 +674,13 @@ public GameObject gameOver;
 			{
 				if (E2)
 				{
-					var yawa10 = E2.transform.position.x;
-					var noflo6 = E2.transform.position;
-					noflo6.x = Mathf.Lerp(yawa10, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo6;
+					var E2Pos = E2.transform.position;
+					E2Pos.x = Mathf.Lerp(E2.transform.position.x, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos;
 				
-					var yawa11 = E2.transform.position.y;
-					var noflo7 = E2.transform.position;
-					noflo7.y = Mathf.Lerp(yawa11, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E2.transform.position = noflo7;
+					var E2Pos1 = E2.transform.position;
+					E2Pos1.y = Mathf.Lerp(E2.transform.position.y, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E2.transform.position = E2Pos1;
 				}
 				
 				E2_X = E2_X + 1;
@@ -715,10 +691,9 @@ public GameObject gameOver;
 			{
 				if (E3)
 				{
-					var yawa = E3.transform.position.x;
-					var diff = E3.transform.position;
-					diff.x = Mathf.Lerp(yawa, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = diff;
+					var E3Pos = E3.transform.position;
+					E3Pos.x = Mathf.Lerp(E3.transform.position.x, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 				}
 				
 				E3_Y = E3_Y + 1;
@@ -728,10 +703,9 @@ public GameObject gameOver;
 			{	
 				if (E3)
 				{
-					var yawa1 = E3.transform.position.x;
-					var noflo = E3.transform.position;
-					noflo.x = Mathf.Lerp(yawa1, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo;
+					var E3Pos = E3.transform.position;
+					E3Pos.x = Mathf.Lerp(E3.transform.position.x, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 				}
 				
 				E3_Y = E3_Y - 1;
@@ -741,10 +715,9 @@ public GameObject gameOver;
 			{	
 				if (E3)
 				{
-					var yawa2 = E3.transform.position.y;
-					var diff3 = E3.transform.position;
-					diff3.y = Mathf.Lerp(yawa2, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = diff3;
+					var E3Pos = E3.transform.position;
+					E3Pos.y = Mathf.Lerp(E3.transform.position.y, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 				}
 				
 				E3_X = E3_X + 1;
@@ -754,10 +727,9 @@ public GameObject gameOver;
 			{	
 				if (E3)
 				{
-					var yawa3 = E3.transform.position.y;
-					var noflo1 = E3.transform.position;
-					noflo1.y = Mathf.Lerp(yawa3, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo1;
+					var E3Pos = E3.transform.position;
+					E3Pos.y = Mathf.Lerp(E3.transform.position.y, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 				}
 				
 				E3_X = E3_X - 1;
@@ -767,15 +739,13 @@ public GameObject gameOver;
 			{	
 				if (E3)
 				{
-					var yawa4 = E3.transform.position.x;
-					var noflo2 = E3.transform.position;
-					noflo2.x = Mathf.Lerp(yawa4, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo2;
+					var E3Pos = E3.transform.position;
+					E3Pos.x = Mathf.Lerp(E3.transform.position.x, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 					
-					var yawa5 = E3.transform.position.y;
-					var noflo3 = E3.transform.position;
-					noflo3.y = Mathf.Lerp(yawa5, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo3;
+					var E3Pos1 = E3.transform.position;
+					E3Pos1.y = Mathf.Lerp(E3.transform.position.y, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos1;
 				}
 				
 				E3_X = E3_X - 1;
@@ -786,15 +756,13 @@ public GameObject gameOver;
 			{	
 				if (E3)
 				{
-					var yawa6 = E3.transform.position.x;
-					var noflo8 = E3.transform.position;
-					noflo8.x = Mathf.Lerp(yawa6, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo8;
+					var E3Pos = E3.transform.position;
+					E3Pos.x = Mathf.Lerp(E3.transform.position.x, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 					
-					var yawa7 = E3.transform.position.y;
-					var noflo9 = E3.transform.position;
-					noflo9.y = Mathf.Lerp(yawa7, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo9;
+					var E3Pos1 = E3.transform.position;
+					E3Pos1.y = Mathf.Lerp(E3.transform.position.y, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos1;
 				}
 				
 				E3_X = E3_X - 1;
@@ -805,15 +773,13 @@ public GameObject gameOver;
 			{
 				if (E3)
 				{
-					var yawa8 = E3.transform.position.x;
-					var noflo4 = E3.transform.position;
-					noflo4.x = Mathf.Lerp(yawa8, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo4;
+					var E3Pos = E3.transform.position;
+					E3Pos.x = Mathf.Lerp(E3.transform.position.x, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 					
-					var yawa9 = E3.transform.position.y;
-					var noflo5 = E3.transform.position;
-					noflo5.y = Mathf.Lerp(yawa9, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo5;
+					var E3Pos1 = E3.transform.position;
+					E3Pos1.y = Mathf.Lerp(E3.transform.position.y, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos1;
 				}
 				
 				E3_X = E3_X + 1;
@@ -824,15 +790,13 @@ public GameObject gameOver;
 			{	
 				if (E3)
 				{
-					var yawa10 = E3.transform.position.x;
-					var noflo6 = E3.transform.position;
-					noflo6.x = Mathf.Lerp(yawa10, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo6;
+					var E3Pos = E3.transform.position;
+					E3Pos.x = Mathf.Lerp(E3.transform.position.x, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos;
 					
-					var yawa11 = E3.transform.position.y;
-					var noflo7 = E3.transform.position;
-					noflo7.y = Mathf.Lerp(yawa11, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E3.transform.position = noflo7;
+					var E3Pos1 = E3.transform.position;
+					E3Pos1.y = Mathf.Lerp(E3.transform.position.y, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E3.transform.position = E3Pos1;
 				}
 				
 				E3_X = E3_X + 1;
@@ -843,10 +807,9 @@ public GameObject gameOver;
 			{
 				if (E4)
 				{
-					var yawa = E4.transform.position.x;
-					var diff = E4.transform.position;
-					diff.x = Mathf.Lerp(yawa, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = diff;
+					var E4Pos = E4.transform.position;
+					E4Pos.x = Mathf.Lerp(E4.transform.position.x, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 				}
 				
 				E4_Y = E4_Y + 1;
@@ -856,10 +819,9 @@ public GameObject gameOver;
 			{	
 				if (E4)
 				{
-					var yawa1 = E4.transform.position.x;
-					var noflo = E4.transform.position;
-					noflo.x = Mathf.Lerp(yawa1, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo;
+					var E4Pos = E4.transform.position;
+					E4Pos.x = Mathf.Lerp(E4.transform.position.x, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 				}
 				
 				E4_Y = E4_Y - 1;
@@ -869,10 +831,9 @@ public GameObject gameOver;
 			{	
 				if (E4)
 				{
-					var yawa2 = E4.transform.position.y;
-					var diff3 = E4.transform.position;
-					diff3.y = Mathf.Lerp(yawa2, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = diff3;
+					var E4Pos = E4.transform.position;
+					E4Pos.y = Mathf.Lerp(E4.transform.position.y, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 				}
 				
 				E4_X = E4_X + 1;
@@ -882,10 +843,9 @@ public GameObject gameOver;
 			{	
 				if (E4)
 				{
-					var yawa3 = E4.transform.position.y;
-					var noflo1 = E4.transform.position;
-					noflo1.y = Mathf.Lerp(yawa3, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo1;
+					var E4Pos = E4.transform.position;
+					E4Pos.y = Mathf.Lerp(E4.transform.position.y, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 				}
 				
 				E4_X = E4_X - 1;
@@ -895,15 +855,13 @@ public GameObject gameOver;
 			{	
 				if (E4)
 				{
-					var yawa4 = E4.transform.position.x;
-					var noflo2 = E4.transform.position;
-					noflo2.x = Mathf.Lerp(yawa4, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo2;
+					var E4Pos = E4.transform.position;
+					E4Pos.x = Mathf.Lerp(E4.transform.position.x, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 					
-					var yawa5 = E4.transform.position.y;
-					var noflo3 = E4.transform.position;
-					noflo3.y = Mathf.Lerp(yawa5, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo3;
+					var E4Pos1 = E4.transform.position;
+					E4Pos1.y = Mathf.Lerp(E4.transform.position.y, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos1;
 				}
 				
 				E4_X = E4_X - 1;
@@ -914,15 +872,13 @@ public GameObject gameOver;
 			{	
 				if (E4)
 				{
-					var yawa6 = E4.transform.position.x;
-					var noflo8 = E4.transform.position;
-					noflo8.x = Mathf.Lerp(yawa6, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo8;
+					var E4Pos = E4.transform.position;
+					E4Pos.x = Mathf.Lerp(E4.transform.position.x, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 					
-					var yawa7 = E4.transform.position.y;
-					var noflo9 = E4.transform.position;
-					noflo9.y = Mathf.Lerp(yawa7, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo9;
+					var E4Pos1 = E4.transform.position;
+					E4Pos1.y = Mathf.Lerp(E4.transform.position.y, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos1;
 				}
 				
 				E4_X = E4_X - 1;
@@ -933,15 +889,13 @@ public GameObject gameOver;
 			{
 				if (E4)
 				{
-					var yawa8 = E4.transform.position.x;
-					var noflo4 = E4.transform.position;
-					noflo4.x = Mathf.Lerp(yawa8, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo4;
+					var E4Pos = E4.transform.position;
+					E4Pos.x = Mathf.Lerp(E4.transform.position.x, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 					
-					var yawa9 = E4.transform.position.y;
-					var noflo5 = E4.transform.position;
-					noflo5.y = Mathf.Lerp(yawa9, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo5;
+					var E4Pos1 = E4.transform.position;
+					E4Pos1.y = Mathf.Lerp(E4.transform.position.y, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos1;
 				}
 				
 				E4_X = E4_X + 1;
@@ -952,15 +906,13 @@ public GameObject gameOver;
 			{	
 				if (E4)
 				{
-					var yawa10 = E4.transform.position.x;
-					var noflo6 = E4.transform.position;
-					noflo6.x = Mathf.Lerp(yawa10, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo6;
+					var E4Pos = E4.transform.position;
+					E4Pos.x = Mathf.Lerp(E4.transform.position.x, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos;
 					
-					var yawa11 = E4.transform.position.y;
-					var noflo7 = E4.transform.position;
-					noflo7.y = Mathf.Lerp(yawa11, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E4.transform.position = noflo7;
+					var E4Pos1 = E4.transform.position;
+					E4Pos1.y = Mathf.Lerp(E4.transform.position.y, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E4.transform.position = E4Pos1;
 				}
 				
 				E4_X = E4_X + 1;
@@ -971,10 +923,9 @@ public GameObject gameOver;
 			{
 				if (E5)
 				{
-					var yawa = E5.transform.position.x;
-					var diff = E5.transform.position;
-					diff.x = Mathf.Lerp(yawa, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = diff;
+					var E5Pos = E5.transform.position;
+					E5Pos.x = Mathf.Lerp(E5.transform.position.x, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 				}
 				
 				E5_Y = E5_Y + 1;
@@ -984,10 +935,9 @@ public GameObject gameOver;
 			{	
 				if (E5)
 				{
-					var yawa1 = E5.transform.position.x;
-					var noflo = E5.transform.position;
-					noflo.x = Mathf.Lerp(yawa1, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo;
+					var E5Pos = E5.transform.position;
+					E5Pos.x = Mathf.Lerp(E5.transform.position.x, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 				}
 				
 				E5_Y = E5_Y - 1;
@@ -997,10 +947,9 @@ public GameObject gameOver;
 			{	
 				if (E5)
 				{
-					var yawa2 = E5.transform.position.y;
-					var diff3 = E5.transform.position;
-					diff3.y = Mathf.Lerp(yawa2, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = diff3;
+					var E5Pos = E5.transform.position;
+					E5Pos.y = Mathf.Lerp(E5.transform.position.y, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 				}
 				
 				E5_X = E5_X + 1;
@@ -1010,10 +959,9 @@ public GameObject gameOver;
 			{	
 				if (E5)
 				{
-					var yawa3 = E5.transform.position.y;
-					var noflo1 = E5.transform.position;
-					noflo1.y = Mathf.Lerp(yawa3, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo1;
+					var E5Pos = E5.transform.position;
+					E5Pos.y = Mathf.Lerp(E5.transform.position.y, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 				}
 				
 				E5_X = E5_X - 1;
@@ -1023,15 +971,13 @@ public GameObject gameOver;
 			{	
 				if (E5)
 				{
-					var yawa4 = E5.transform.position.x;
-					var noflo2 = E5.transform.position;
-					noflo2.x = Mathf.Lerp(yawa4, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo2;
+					var E5Pos = E5.transform.position;
+					E5Pos.x = Mathf.Lerp(E5.transform.position.x, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 					
-					var yawa5 = E5.transform.position.y;
-					var noflo3 = E5.transform.position;
-					noflo3.y = Mathf.Lerp(yawa5, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo3;
+					var E5Pos1 = E5.transform.position;
+					E5Pos1.y = Mathf.Lerp(E5.transform.position.y, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos1;
 				}
 				
 				E5_X = E5_X - 1;
@@ -1042,15 +988,13 @@ public GameObject gameOver;
 			{	
 				if (E5)
 				{
-					var yawa6 = E5.transform.position.x;
-					var noflo8 = E5.transform.position;
-					noflo8.x = Mathf.Lerp(yawa6, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo8;
+					var E5Pos = E5.transform.position;
+					E5Pos.x = Mathf.Lerp(E5.transform.position.x, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 					
-					var yawa7 = E5.transform.position.y;
-					var noflo9 = E5.transform.position;
-					noflo9.y = Mathf.Lerp(yawa7, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo9;
+					var E5Pos1 = E5.transform.position;
+					E5Pos1.y = Mathf.Lerp(E5.transform.position.y, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos1;
 				}
 				
 				E5_X = E5_X - 1;
@@ -1061,15 +1005,13 @@ public GameObject gameOver;
 			{
 				if (E5)
 				{
-					var yawa8 = E5.transform.position.x;
-					var noflo4 = E5.transform.position;
-					noflo4.x = Mathf.Lerp(yawa8, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo4;
+					var E5Pos = E5.transform.position;
+					E5Pos.x = Mathf.Lerp(E5.transform.position.x, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 					
-					var yawa9 = E5.transform.position.y;
-					var noflo5 = E5.transform.position;
-					noflo5.y = Mathf.Lerp(yawa9, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo5;
+					var E5Pos1 = E5.transform.position;
+					E5Pos1.y = Mathf.Lerp(E5.transform.position.y, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos1;
 				}
 				
 				E5_X = E5_X + 1;
@@ -1080,15 +1022,13 @@ public GameObject gameOver;
 			{	
 				if (E5)
 				{
-					var yawa10 = E5.transform.position.x;
-					var noflo6 = E5.transform.position;
-					noflo6.x = Mathf.Lerp(yawa10, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo6;
+					var E5Pos = E5.transform.position;
+					E5Pos.x = Mathf.Lerp(E5.transform.position.x, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos;
 					
-					var yawa11 = E5.transform.position.y;
-					var noflo7 = E5.transform.position;
-					noflo7.y = Mathf.Lerp(yawa11, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E5.transform.position = noflo7;
+					var E5Pos1 = E5.transform.position;
+					E5Pos1.y = Mathf.Lerp(E5.transform.position.y, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E5.transform.position = E5Pos1;
 				}
 				E5_X = E5_X + 1;
 				E5_Y = E5_Y + 1;
@@ -1098,10 +1038,9 @@ public GameObject gameOver;
 			{
 				if (E6)
 				{
-					var yawa = E6.transform.position.x;
-					var diff = E6.transform.position;
-					diff.x = Mathf.Lerp(yawa, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = diff;
+					var E6Pos = E6.transform.position;
+					E6Pos.x = Mathf.Lerp(E6.transform.position.x, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 				}
 				
 				E6_Y = E6_Y + 1;
@@ -1111,10 +1050,9 @@ public GameObject gameOver;
 			{	
 				if (E6)
 				{
-					var yawa1 = E6.transform.position.x;
-					var noflo = E6.transform.position;
-					noflo.x = Mathf.Lerp(yawa1, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo;
+					var E6Pos = E6.transform.position;
+					E6Pos.x = Mathf.Lerp(E6.transform.position.x, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 				}
 				
 				E6_Y = E6_Y - 1;
@@ -1124,10 +1062,9 @@ public GameObject gameOver;
 			{	
 				if (E6)
 				{
-					var yawa2 = E6.transform.position.y;
-					var diff3 = E6.transform.position;
-					diff3.y = Mathf.Lerp(yawa2, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = diff3;
+					var E6Pos = E6.transform.position;
+					E6Pos.y = Mathf.Lerp(E6.transform.position.y, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 				}
 				
 				E6_X = E6_X + 1;
@@ -1137,10 +1074,9 @@ public GameObject gameOver;
 			{	
 				if (E6)
 				{
-					var yawa3 = E6.transform.position.y;
-					var noflo1 = E6.transform.position;
-					noflo1.y = Mathf.Lerp(yawa3, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo1;
+					var E6Pos = E6.transform.position;
+					E6Pos.y = Mathf.Lerp(E6.transform.position.y, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 				}
 				
 				E6_X = E6_X - 1;
@@ -1150,15 +1086,13 @@ public GameObject gameOver;
 			{	
 				if (E6)
 				{
-					var yawa4 = E6.transform.position.x;
-					var noflo2 = E6.transform.position;
-					noflo2.x = Mathf.Lerp(yawa4, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo2;
+					var E6Pos = E6.transform.position;
+					E6Pos.x = Mathf.Lerp(E6.transform.position.x, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 					
-					var yawa5 = E6.transform.position.y;
-					var noflo3 = E6.transform.position;
-					noflo3.y = Mathf.Lerp(yawa5, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo3;
+					var E6Pos1 = E6.transform.position;
+					E6Pos1.y = Mathf.Lerp(E6.transform.position.y, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos1;
 				}
 				
 				E6_X = E6_X - 1;
@@ -1169,15 +1103,13 @@ public GameObject gameOver;
 			{	
 				if (E6)
 				{
-					var yawa6 = E6.transform.position.x;
-					var noflo8 = E6.transform.position;
-					noflo8.x = Mathf.Lerp(yawa6, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo8;
+					var E6Pos = E6.transform.position;
+					E6Pos.x = Mathf.Lerp(E6.transform.position.x, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 					
-					var yawa7 = E6.transform.position.y;
-					var noflo9 = E6.transform.position;
-					noflo9.y = Mathf.Lerp(yawa7, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo9;
+					var E6Pos1 = E6.transform.position;
+					E6Pos1.y = Mathf.Lerp(E6.transform.position.y, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos1;
 				}
 				
 				E6_X = E6_X - 1;
@@ -1188,15 +1120,13 @@ public GameObject gameOver;
 			{
 				if (E6)
 				{
-					var yawa8 = E6.transform.position.x;
-					var noflo4 = E6.transform.position;
-					noflo4.x = Mathf.Lerp(yawa8, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo4;
+					var E6Pos = E6.transform.position;
+					E6Pos.x = Mathf.Lerp(E6.transform.position.x, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 					
-					var yawa9 = E6.transform.position.y;
-					var noflo5 = E6.transform.position;
-					noflo5.y = Mathf.Lerp(yawa9, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo5;
+					var E6Pos1 = E6.transform.position;
+					E6Pos1.y = Mathf.Lerp(E6.transform.position.y, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos1;
 				}
 				
 				E6_X = E6_X + 1;
@@ -1207,15 +1137,13 @@ public GameObject gameOver;
 			{	
 				if (E6)
 				{
-					var yawa10 = E6.transform.position.x;
-					var noflo6 = E6.transform.position;
-					noflo6.x = Mathf.Lerp(yawa10, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo6;
+					var E6Pos = E6.transform.position;
+					E6Pos.x = Mathf.Lerp(E6.transform.position.x, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos;
 					
-					var yawa11 = E6.transform.position.y;
-					var noflo7 = E6.transform.position;
-					noflo7.y = Mathf.Lerp(yawa11, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E6.transform.position = noflo7;
+					var E6Pos1 = E6.transform.position;
+					E6Pos1.y = Mathf.Lerp(E6.transform.position.y, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E6.transform.position = E6Pos1;
 				}
 				
 				E6_X = E6_X + 1;
@@ -1226,10 +1154,9 @@ public GameObject gameOver;
 			{
 				if (E7)
 				{
-					var yawa = E7.transform.position.x;
-					var diff = E7.transform.position;
-					diff.x = Mathf.Lerp(yawa, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = diff;
+					var E7Pos = E7.transform.position;
+					E7Pos.x = Mathf.Lerp(E7.transform.position.x, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 				}
 				
 				E7_Y = E7_Y + 1;
@@ -1239,10 +1166,9 @@ public GameObject gameOver;
 			{	
 				if (E7)
 				{
-					var yawa1 = E7.transform.position.x;
-					var noflo = E7.transform.position;
-					noflo.x = Mathf.Lerp(yawa1, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo;
+					var E7Pos = E7.transform.position;
+					E7Pos.x = Mathf.Lerp(E7.transform.position.x, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 				}
 				
 				E7_Y = E7_Y - 1;
@@ -1252,10 +1178,9 @@ public GameObject gameOver;
 			{	
 				if (E7)
 				{
-					var yawa2 = E7.transform.position.y;
-					var diff3 = E7.transform.position;
-					diff3.y = Mathf.Lerp(yawa2, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = diff3;
+					var E7Pos = E7.transform.position;
+					E7Pos.y = Mathf.Lerp(E7.transform.position.y, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 				}
 				
 				E7_X = E7_X + 1;
@@ -1265,10 +1190,9 @@ public GameObject gameOver;
 			{	
 				if (E7)
 				{
-					var yawa3 = E7.transform.position.y;
-					var noflo1 = E7.transform.position;
-					noflo1.y = Mathf.Lerp(yawa3, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo1;
+					var E7Pos = E7.transform.position;
+					E7Pos.y = Mathf.Lerp(E7.transform.position.y, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 				}
 				
 				E7_X = E7_X - 1;
@@ -1278,15 +1202,13 @@ public GameObject gameOver;
 			{	
 				if (E7)
 				{
-					var yawa4 = E7.transform.position.x;
-					var noflo2 = E7.transform.position;
-					noflo2.x = Mathf.Lerp(yawa4, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo2;
+					var E7Pos = E7.transform.position;
+					E7Pos.x = Mathf.Lerp(E7.transform.position.x, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 					
-					var yawa5 = E7.transform.position.y;
-					var noflo3 = E7.transform.position;
-					noflo3.y = Mathf.Lerp(yawa5, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo3;
+					var E7Pos1 = E7.transform.position;
+					E7Pos1.y = Mathf.Lerp(E7.transform.position.y, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos1;
 				}
 				
 				E7_X = E7_X - 1;
@@ -1297,15 +1219,13 @@ public GameObject gameOver;
 			{	
 				if (E7)
 				{
-					var yawa6 = E7.transform.position.x;
-					var noflo8 = E7.transform.position;
-					noflo8.x = Mathf.Lerp(yawa6, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo8;
+					var E7Pos = E7.transform.position;
+					E7Pos.x = Mathf.Lerp(E7.transform.position.x, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 					
-					var yawa7 = E7.transform.position.y;
-					var noflo9 = E7.transform.position;
-					noflo9.y = Mathf.Lerp(yawa7, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo9;
+					var E7Pos1 = E7.transform.position;
+					E7Pos1.y = Mathf.Lerp(E7.transform.position.y, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos1;
 				}
 				
 				E7_X = E7_X - 1;
@@ -1316,15 +1236,13 @@ public GameObject gameOver;
 			{
 				if (E7)
 				{
-					var yawa8 = E7.transform.position.x;
-					var noflo4 = E7.transform.position;
-					noflo4.x = Mathf.Lerp(yawa8, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo4;
+					var E7Pos = E7.transform.position;
+					E7Pos.x = Mathf.Lerp(E7.transform.position.x, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 					
-					var yawa9 = E7.transform.position.y;
-					var noflo5 = E7.transform.position;
-					noflo5.y = Mathf.Lerp(yawa9, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo5;
+					var E7Pos1 = E7.transform.position;
+					E7Pos1.y = Mathf.Lerp(E7.transform.position.y, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos1;
 				}
 				
 				E7_X = E7_X + 1;
@@ -1335,15 +1253,13 @@ public GameObject gameOver;
 			{
 				if (E7)
 				{
-					var yawa10 = E7.transform.position.x;
-					var noflo6 = E7.transform.position;
-					noflo6.x = Mathf.Lerp(yawa10, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo6;
+					var E7Pos = E7.transform.position;
+					E7Pos.x = Mathf.Lerp(E7.transform.position.x, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos;
 					
-					var yawa11 = E7.transform.position.y;
-					var noflo7 = E7.transform.position;
-					noflo7.y = Mathf.Lerp(yawa11, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
-					E7.transform.position = noflo7;
+					var E7Pos1 = E7.transform.position;
+					E7Pos1.y = Mathf.Lerp(E7.transform.position.y, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime);
+					E7.transform.position = E7Pos1;
 				}
 				
 				E7_X = E7_X + 1;
@@ -1621,15 +1537,15 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var noflo = transform.position;
+					var pos = transform.position;
 					// The world transform is set from the new grid cell only after both rolls, so
 					// the visible position matches Old_X and Old_Y.
-					noflo.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = noflo;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo1 = transform.position;
-					noflo1.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo1;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 			}
 		}
@@ -1731,13 +1647,13 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var mecca = transform.position;
-					mecca.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = mecca;
+					var pos = transform.position;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo = transform.position;
-					noflo.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 				else if (life == 1)
 				{
@@ -1766,13 +1682,13 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var mecca1 = transform.position;
-					mecca1.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = mecca1;
+					var pos = transform.position;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo1 = transform.position;
-					noflo1.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo1;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 				else if (life == 1)
 				{
@@ -1798,13 +1714,13 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var mecca2 = transform.position;
-					mecca2.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = mecca2;
+					var pos = transform.position;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo2 = transform.position;
-					noflo2.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo2;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 				else if (life == 1)
 				{
@@ -1829,13 +1745,13 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var mecca3 = transform.position;
-					mecca3.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = mecca3;
+					var pos = transform.position;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo3 = transform.position;
-					noflo3.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo3;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 				else if (life == 1)
 				{
@@ -1861,13 +1777,13 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var mecca4 = transform.position;
-					mecca4.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = mecca4;
+					var pos = transform.position;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo4 = transform.position;
-					noflo4.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo4;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 				else if (life == 1)
 				{
@@ -1893,13 +1809,13 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var mecca5 = transform.position;
-					mecca5.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = mecca5;
+					var pos = transform.position;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo5 = transform.position;
-					noflo5.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo5;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 				else if (life == 1)
 				{
@@ -1925,13 +1841,13 @@ public GameObject gameOver;
 					(Old_X == E7_X && Old_Y == E7_Y)
 					)
 					ChangePosition();
-					var mecca6 = transform.position;
-					mecca6.x = -25 + (Old_Y - 1) * 1.5f;
-					transform.position = mecca6;
+					var pos = transform.position;
+					pos.x = -25 + (Old_Y - 1) * 1.5f;
+					transform.position = pos;
 					
-					var noflo6 = transform.position;
-					noflo6.y = 15 - (Old_X - 1) * 1.5f;
-					transform.position = noflo6;
+					var pos1 = transform.position;
+					pos1.y = 15 - (Old_X - 1) * 1.5f;
+					transform.position = pos1;
 				}
 				else if (life == 1)
 				{
