@@ -47,25 +47,25 @@ public partial class MainPlayerScript9 : MonoBehaviour
 
                     // Grid column Old_Y maps to world x, starting at -25 with 1.5 units per cell.
                     // Column 1 gives -25, and column 5 gives -25 + 4*1.5 = -19.
-                    var x = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
                     // transform.position returns a Vector3 copy. The copy is edited and then
                     // assigned back, because changing a field on the returned value alone would
                     // not move the object.
-                    var y = transform.position;
-                    y.x = x;
-                    transform.position = y;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
                     // Grid row Old_X maps to world y, counting downward from 15 at 1.5 units per
                     // row. Row 1 gives 15, and row 3 gives 15 - 2*1.5 = 12. Rows increase down the
                     // screen, while columns increase to the right.
-                    var z = 15 - (Old_X - 1) * 1.5F;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
                     // This read takes the position again after x was written above, so the new x
                     // is kept when only y is replaced.
-                    var @as = transform.position;
-                    @as.y = z;
-                    transform.position = @as;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -99,18 +99,18 @@ public partial class MainPlayerScript9 : MonoBehaviour
 
 
                     // Same column-to-x mapping as above: -25 + (Old_Y - 1) * 1.5.
-                    var by = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var @do = transform.position;
-                    @do.x = by;
-                    transform.position = @do;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
                     // Same row-to-y mapping as above: 15 - (Old_X - 1) * 1.5.
-                    var ff = 15 - (Old_X - 1) * 1.5F;
-                    var fg = transform.position;
-                    fg.y = ff;
-                    transform.position = fg;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -137,17 +137,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var fh = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var fi = transform.position;
-                    fi.x = fh;
-                    transform.position = fi;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var fj = 15 - (Old_X - 1) * 1.5F;
-                    var fk = transform.position;
-                    fk.y = fj;
-                    transform.position = fk;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -172,17 +172,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var fl = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var fm = transform.position;
-                    fm.x = fl;
-                    transform.position = fm;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var fn = 15 - (Old_X - 1) * 1.5F;
-                    var fo = transform.position;
-                    fo.y = fn;
-                    transform.position = fo;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -207,17 +207,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var fp = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var fq = transform.position;
-                    fq.x = fp;
-                    transform.position = fq;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var fr = 15 - (Old_X - 1) * 1.5F;
-                    var fs = transform.position;
-                    fs.y = fr;
-                    transform.position = fs;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -242,17 +242,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var ft = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var fu = transform.position;
-                    fu.x = ft;
-                    transform.position = fu;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var fv = 15 - (Old_X - 1) * 1.5F;
-                    var fw = transform.position;
-                    fw.y = fv;
-                    transform.position = fw;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -277,17 +277,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var fx = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var fy = transform.position;
-                    fy.x = fx;
-                    transform.position = fy;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var fz = 15 - (Old_X - 1) * 1.5F;
-                    var ga = transform.position;
-                    ga.y = fz;
-                    transform.position = ga;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -312,17 +312,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var gb = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var gc = transform.position;
-                    gc.x = gb;
-                    transform.position = gc;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var gd = 15 - (Old_X - 1) * 1.5F;
-                    var ge = transform.position;
-                    ge.y = gd;
-                    transform.position = ge;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -347,17 +347,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var gf = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var gg = transform.position;
-                    gg.x = gf;
-                    transform.position = gg;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var gh = 15 - (Old_X - 1) * 1.5F;
-                    var gi = transform.position;
-                    gi.y = gh;
-                    transform.position = gi;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -382,17 +382,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var gj = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var gk = transform.position;
-                    gk.x = gj;
-                    transform.position = gk;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var gl = 15 - (Old_X - 1) * 1.5F;
-                    var gm = transform.position;
-                    gm.y = gl;
-                    transform.position = gm;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -417,17 +417,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var gn = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var go = transform.position;
-                    go.x = gn;
-                    transform.position = go;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var gp = 15 - (Old_X - 1) * 1.5F;
-                    var gq = transform.position;
-                    gq.y = gp;
-                    transform.position = gq;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -452,17 +452,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var gr = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var gs = transform.position;
-                    gs.x = gr;
-                    transform.position = gs;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var gt = 15 - (Old_X - 1) * 1.5F;
-                    var gu = transform.position;
-                    gu.y = gt;
-                    transform.position = gu;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -487,17 +487,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var gv = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var gw = transform.position;
-                    gw.x = gv;
-                    transform.position = gw;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var gx = 15 - (Old_X - 1) * 1.5F;
-                    var gy = transform.position;
-                    gy.y = gx;
-                    transform.position = gy;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -522,17 +522,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var gz = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var ha = transform.position;
-                    ha.x = gz;
-                    transform.position = ha;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var hb = 15 - (Old_X - 1) * 1.5F;
-                    var hc = transform.position;
-                    hc.y = hb;
-                    transform.position = hc;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -557,17 +557,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var hd = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var he = transform.position;
-                    he.x = hd;
-                    transform.position = he;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var hf = 15 - (Old_X - 1) * 1.5F;
-                    var hg = transform.position;
-                    hg.y = hf;
-                    transform.position = hg;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {
@@ -593,17 +593,17 @@ public partial class MainPlayerScript9 : MonoBehaviour
                     }
 
 
-                    var hh = -25 + (Old_Y - 1) * 1.5F;
+                    var newX = -25 + (Old_Y - 1) * 1.5F;
 
-                    var hi = transform.position;
-                    hi.x = hh;
-                    transform.position = hi;
+                    var pos = transform.position;
+                    pos.x = newX;
+                    transform.position = pos;
 
 
-                    var hj = 15 - (Old_X - 1) * 1.5F;
-                    var hk = transform.position;
-                    hk.y = hj;
-                    transform.position = hk;
+                    var newY = 15 - (Old_X - 1) * 1.5F;
+                    var pos1 = transform.position;
+                    pos1.y = newY;
+                    transform.position = pos1;
                 }
                 else if (life == 1)
                 {

@@ -21,14 +21,13 @@ public partial class MainPlayerScript9 : MonoBehaviour
 				// about 67 and clamps to 1, and the object moves the full 1.5 in this call. t
 				// drops below 1 only when smoothDeltaTime is under 1/4000 s: at 0.0001 s, t is 0.4
 				// and the move is 0.6, while the grid step below is still a whole cell.
-				float lastPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				// transform.position returns a Vector3 copy. The new value has to go into the copy
 				// and be assigned back, because writing E1.transform.position.x directly does not
 				// compile.
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.x = lastPos;
+				E1Pos.x = newPos;
 				E1.transform.position = E1Pos;
 			}
 			
@@ -38,11 +37,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E1_X == 0 && Old_Y - E1_Y<0){
 			if(E1){
-				float lastPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.x = lastPos;
+				E1Pos.x = newPos;
 				E1.transform.position = E1Pos;
 			}
 			
@@ -50,43 +48,39 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E1_X >0 && Old_Y - E1_Y==0){
 			if(E1){
-				float lastPos = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.y = lastPos;
+				E1Pos.y = newPos;
 				E1.transform.position = E1Pos;
 			}
 			E1_X = E1_X+1;
 		}
 		else if(Old_X -E1_X <0 && Old_Y - E1_Y==0){
 			if(E1){
-				float lastPos = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.y = lastPos;
+				E1Pos.y = newPos;
 				E1.transform.position = E1Pos;
 			}
 			E1_X = E1_X-1;
 		}
 		else if(Old_X -E1_X <0 && Old_Y - E1_Y<0){
 			if(E1){
-				float lastPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.x = lastPos;
+				E1Pos.x = newPos;
 				E1.transform.position = E1Pos;
 				
 				// This read picks up the position written just above, so the y move starts from
 				// the x-shifted point. Together the two moves make one diagonal of 1.5 on each
 				// axis.
-				float lastPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos1 = E1.transform.position;
 				
-				float Z1 = lastPos1;
-				E1Pos1.y = lastPos1;
+				E1Pos1.y = newPos1;
 				E1.transform.position = E1Pos1;
 			}
 			E1_X = E1_X -1;
@@ -94,18 +88,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E1_X <0 && Old_Y - E1_Y>0){
 			if(E1){
-				float lastPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.x = lastPos;
+				E1Pos.x = newPos;
 				E1.transform.position = E1Pos;
 				
-				float lastPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos1 = E1.transform.position;
 				
-				float Z1 = lastPos1;
-				E1Pos1.y = lastPos1;
+				E1Pos1.y = newPos1;
 				E1.transform.position = E1Pos1;
 			}
 			E1_X = E1_X -1;
@@ -113,18 +105,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E1_X >0 && Old_Y - E1_Y<0){
 			if(E1){
-				float lastPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.x = lastPos;
+				E1Pos.x = newPos;
 				E1.transform.position = E1Pos;
 				
-				float lastPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos1 = E1.transform.position;
 				
-				float Z1 = lastPos1;
-				E1Pos1.y = lastPos1;
+				E1Pos1.y = newPos1;
 				E1.transform.position = E1Pos1;
 			}
 			E1_X = E1_X+1;
@@ -132,18 +122,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E1_X >0 && Old_Y - E1_Y >0){
 			if(E1){
-				float lastPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E1.transform.position.x,E1.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos = E1.transform.position;
 				
-				float Z = lastPos;
-				E1Pos.x = lastPos;
+				E1Pos.x = newPos;
 				E1.transform.position = E1Pos;
 				
-				float lastPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E1.transform.position.y,E1.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E1Pos1 = E1.transform.position;
 				
-				float Z1 = lastPos1;
-				E1Pos1.y = lastPos1;
+				E1Pos1.y = newPos1;
 				E1.transform.position = E1Pos1;
 			}
 			E1_X = E1_X+1;
@@ -155,11 +143,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// this call on the same cell.
 		if(Old_X - E2_X == 0 && Old_Y - E2_Y>0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.x = lastPos;
+				E2Pos.x = newPos;
 				E2.transform.position = E2Pos;
 			}
 			
@@ -167,11 +154,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E2_X == 0 && Old_Y - E2_Y<0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.x = lastPos;
+				E2Pos.x = newPos;
 				E2.transform.position = E2Pos;
 			}
 			
@@ -179,40 +165,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E2_X >0 && Old_Y - E2_Y==0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.y = lastPos;
+				E2Pos.y = newPos;
 				E2.transform.position = E2Pos;
 			}
 			E2_X = E2_X+1;
 		}
 		else if(Old_X -E2_X <0 && Old_Y - E2_Y==0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.y = lastPos;
+				E2Pos.y = newPos;
 				E2.transform.position = E2Pos;
 			}
 			E2_X = E2_X-1;
 		}
 		else if(Old_X -E2_X <0 && Old_Y - E2_Y<0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.x = lastPos;
+				E2Pos.x = newPos;
 				E2.transform.position = E2Pos;
 				
-				float lastPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos1 = E2.transform.position;
 				
-				float Z1 = lastPos1;
-				E2Pos1.y = lastPos1;
+				E2Pos1.y = newPos1;
 				E2.transform.position = E2Pos1;
 			}
 			E2_X = E2_X -1;
@@ -220,18 +202,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E2_X <0 && Old_Y - E2_Y>0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.x = lastPos;
+				E2Pos.x = newPos;
 				E2.transform.position = E2Pos;
 				
-				float lastPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos1 = E2.transform.position;
 				
-				float Z1 = lastPos1;
-				E2Pos1.y = lastPos1;
+				E2Pos1.y = newPos1;
 				E2.transform.position = E2Pos1;
 			}
 			E2_X = E2_X -1;
@@ -239,18 +219,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E2_X >0 && Old_Y - E2_Y<0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.x = lastPos;
+				E2Pos.x = newPos;
 				E2.transform.position = E2Pos;
 				
-				float lastPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos1 = E2.transform.position;
 				
-				float Z1 = lastPos1;
-				E2Pos1.y = lastPos1;
+				E2Pos1.y = newPos1;
 				E2.transform.position = E2Pos1;
 			}
 			E2_X = E2_X+1;
@@ -258,18 +236,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E2_X >0 && Old_Y - E2_Y >0){
 			if(E2){
-				float lastPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E2.transform.position.x,E2.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos = E2.transform.position;
 				
-				float Z = lastPos;
-				E2Pos.x = lastPos;
+				E2Pos.x = newPos;
 				E2.transform.position = E2Pos;
 				
-				float lastPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E2.transform.position.y,E2.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E2Pos1 = E2.transform.position;
 				
-				float Z1 = lastPos1;
-				E2Pos1.y = lastPos1;
+				E2Pos1.y = newPos1;
 				E2.transform.position = E2Pos1;
 			}
 			E2_X = E2_X+1;
@@ -280,11 +256,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// object shifts +1.5 along x.
 		if(Old_X - E3_X == 0 && Old_Y - E3_Y>0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.x = lastPos;
+				E3Pos.x = newPos;
 				E3.transform.position = E3Pos;
 			}
 			
@@ -292,11 +267,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E3_X == 0 && Old_Y - E3_Y<0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.x = lastPos;
+				E3Pos.x = newPos;
 				E3.transform.position = E3Pos;
 			}
 			
@@ -304,40 +278,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E3_X >0 && Old_Y - E3_Y==0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.y = lastPos;
+				E3Pos.y = newPos;
 				E3.transform.position = E3Pos;
 			}
 			E3_X = E3_X+1;
 		}
 		else if(Old_X -E3_X <0 && Old_Y - E3_Y==0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.y = lastPos;
+				E3Pos.y = newPos;
 				E3.transform.position = E3Pos;
 			}
 			E3_X = E3_X-1;
 		}
 		else if(Old_X -E3_X <0 && Old_Y - E3_Y<0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.x = lastPos;
+				E3Pos.x = newPos;
 				E3.transform.position = E3Pos;
 				
-				float lastPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos1 = E3.transform.position;
 				
-				float Z1 = lastPos1;
-				E3Pos1.y = lastPos1;
+				E3Pos1.y = newPos1;
 				E3.transform.position = E3Pos1;
 			}
 			E3_X = E3_X -1;
@@ -345,18 +315,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E3_X <0 && Old_Y - E3_Y>0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.x = lastPos;
+				E3Pos.x = newPos;
 				E3.transform.position = E3Pos;
 				
-				float lastPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos1 = E3.transform.position;
 				
-				float Z1 = lastPos1;
-				E3Pos1.y = lastPos1;
+				E3Pos1.y = newPos1;
 				E3.transform.position = E3Pos1;
 			}
 			E3_X = E3_X -1;
@@ -364,18 +332,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E3_X >0 && Old_Y - E3_Y<0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.x = lastPos;
+				E3Pos.x = newPos;
 				E3.transform.position = E3Pos;
 				
-				float lastPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos1 = E3.transform.position;
 				
-				float Z1 = lastPos1;
-				E3Pos1.y = lastPos1;
+				E3Pos1.y = newPos1;
 				E3.transform.position = E3Pos1;
 			}
 			E3_X = E3_X+1;
@@ -383,18 +349,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E3_X >0 && Old_Y - E3_Y >0){
 			if(E3){
-				float lastPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E3.transform.position.x,E3.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos = E3.transform.position;
 				
-				float Z = lastPos;
-				E3Pos.x = lastPos;
+				E3Pos.x = newPos;
 				E3.transform.position = E3Pos;
 				
-				float lastPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E3.transform.position.y,E3.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E3Pos1 = E3.transform.position;
 				
-				float Z1 = lastPos1;
-				E3Pos1.y = lastPos1;
+				E3Pos1.y = newPos1;
 				E3.transform.position = E3Pos1;
 			}
 			E3_X = E3_X+1;
@@ -405,11 +369,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// object shifts -1.5 along x.
 		if(Old_X - E4_X == 0 && Old_Y - E4_Y>0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.x = lastPos;
+				E4Pos.x = newPos;
 				E4.transform.position = E4Pos;
 			}
 			
@@ -417,11 +380,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E4_X == 0 && Old_Y - E4_Y<0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.x = lastPos;
+				E4Pos.x = newPos;
 				E4.transform.position = E4Pos;
 			}
 			
@@ -429,40 +391,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E4_X >0 && Old_Y - E4_Y==0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.y = lastPos;
+				E4Pos.y = newPos;
 				E4.transform.position = E4Pos;
 			}
 			E4_X = E4_X+1;
 		}
 		else if(Old_X -E4_X <0 && Old_Y - E4_Y==0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.y = lastPos;
+				E4Pos.y = newPos;
 				E4.transform.position = E4Pos;
 			}
 			E4_X = E4_X-1;
 		}
 		else if(Old_X -E4_X <0 && Old_Y - E4_Y<0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.x = lastPos;
+				E4Pos.x = newPos;
 				E4.transform.position = E4Pos;
 				
-				float lastPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos1 = E4.transform.position;
 				
-				float Z1 = lastPos1;
-				E4Pos1.y = lastPos1;
+				E4Pos1.y = newPos1;
 				E4.transform.position = E4Pos1;
 			}
 			E4_X = E4_X -1;
@@ -470,18 +428,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E4_X <0 && Old_Y - E4_Y>0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.x = lastPos;
+				E4Pos.x = newPos;
 				E4.transform.position = E4Pos;
 				
-				float lastPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos1 = E4.transform.position;
 				
-				float Z1 = lastPos1;
-				E4Pos1.y = lastPos1;
+				E4Pos1.y = newPos1;
 				E4.transform.position = E4Pos1;
 			}
 			E4_X = E4_X -1;
@@ -489,18 +445,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E4_X >0 && Old_Y - E4_Y<0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.x = lastPos;
+				E4Pos.x = newPos;
 				E4.transform.position = E4Pos;
 				
-				float lastPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos1 = E4.transform.position;
 				
-				float Z1 = lastPos1;
-				E4Pos1.y = lastPos1;
+				E4Pos1.y = newPos1;
 				E4.transform.position = E4Pos1;
 			}
 			E4_X = E4_X+1;
@@ -508,18 +462,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E4_X >0 && Old_Y - E4_Y >0){
 			if(E4){
-				float lastPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E4.transform.position.x,E4.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos = E4.transform.position;
 				
-				float Z = lastPos;
-				E4Pos.x = lastPos;
+				E4Pos.x = newPos;
 				E4.transform.position = E4Pos;
 				
-				float lastPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E4.transform.position.y,E4.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E4Pos1 = E4.transform.position;
 				
-				float Z1 = lastPos1;
-				E4Pos1.y = lastPos1;
+				E4Pos1.y = newPos1;
 				E4.transform.position = E4Pos1;
 			}
 			E4_X = E4_X+1;
@@ -530,11 +482,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// object moves 1.5 down.
 		if(Old_X - E5_X == 0 && Old_Y - E5_Y>0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.x = lastPos;
+				E5Pos.x = newPos;
 				E5.transform.position = E5Pos;
 			}
 			
@@ -542,11 +493,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E5_X == 0 && Old_Y - E5_Y<0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.x = lastPos;
+				E5Pos.x = newPos;
 				E5.transform.position = E5Pos;
 			}
 			
@@ -554,40 +504,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E5_X >0 && Old_Y - E5_Y==0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.y = lastPos;
+				E5Pos.y = newPos;
 				E5.transform.position = E5Pos;
 			}
 			E5_X = E5_X+1;
 		}
 		else if(Old_X -E5_X <0 && Old_Y - E5_Y==0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.y = lastPos;
+				E5Pos.y = newPos;
 				E5.transform.position = E5Pos;
 			}
 			E5_X = E5_X-1;
 		}
 		else if(Old_X -E5_X <0 && Old_Y - E5_Y<0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.x = lastPos;
+				E5Pos.x = newPos;
 				E5.transform.position = E5Pos;
 				
-				float lastPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos1 = E5.transform.position;
 				
-				float Z1 = lastPos1;
-				E5Pos1.y = lastPos1;
+				E5Pos1.y = newPos1;
 				E5.transform.position = E5Pos1;
 			}
 			E5_X = E5_X -1;
@@ -595,18 +541,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E5_X <0 && Old_Y - E5_Y>0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.x = lastPos;
+				E5Pos.x = newPos;
 				E5.transform.position = E5Pos;
 				
-				float lastPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos1 = E5.transform.position;
 				
-				float Z1 = lastPos1;
-				E5Pos1.y = lastPos1;
+				E5Pos1.y = newPos1;
 				E5.transform.position = E5Pos1;
 			}
 			E5_X = E5_X -1;
@@ -614,18 +558,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E5_X >0 && Old_Y - E5_Y<0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.x = lastPos;
+				E5Pos.x = newPos;
 				E5.transform.position = E5Pos;
 				
-				float lastPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos1 = E5.transform.position;
 				
-				float Z1 = lastPos1;
-				E5Pos1.y = lastPos1;
+				E5Pos1.y = newPos1;
 				E5.transform.position = E5Pos1;
 			}
 			E5_X = E5_X+1;
@@ -633,18 +575,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E5_X >0 && Old_Y - E5_Y >0){
 			if(E5){
-				float lastPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E5.transform.position.x,E5.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos = E5.transform.position;
 				
-				float Z = lastPos;
-				E5Pos.x = lastPos;
+				E5Pos.x = newPos;
 				E5.transform.position = E5Pos;
 				
-				float lastPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E5.transform.position.y,E5.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E5Pos1 = E5.transform.position;
 				
-				float Z1 = lastPos1;
-				E5Pos1.y = lastPos1;
+				E5Pos1.y = newPos1;
 				E5.transform.position = E5Pos1;
 			}
 			E5_X = E5_X+1;
@@ -655,11 +595,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// object moves 1.5 up.
 		if(Old_X - E6_X == 0 && Old_Y - E6_Y>0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.x = lastPos;
+				E6Pos.x = newPos;
 				E6.transform.position = E6Pos;
 			}
 			
@@ -667,11 +606,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E6_X == 0 && Old_Y - E6_Y<0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.x = lastPos;
+				E6Pos.x = newPos;
 				E6.transform.position = E6Pos;
 			}
 			
@@ -679,40 +617,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E6_X >0 && Old_Y - E6_Y==0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.y = lastPos;
+				E6Pos.y = newPos;
 				E6.transform.position = E6Pos;
 			}
 			E6_X = E6_X+1;
 		}
 		else if(Old_X -E6_X <0 && Old_Y - E6_Y==0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.y = lastPos;
+				E6Pos.y = newPos;
 				E6.transform.position = E6Pos;
 			}
 			E6_X = E6_X-1;
 		}
 		else if(Old_X -E6_X <0 && Old_Y - E6_Y<0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.x = lastPos;
+				E6Pos.x = newPos;
 				E6.transform.position = E6Pos;
 				
-				float lastPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos1 = E6.transform.position;
 				
-				float Z1 = lastPos1;
-				E6Pos1.y = lastPos1;
+				E6Pos1.y = newPos1;
 				E6.transform.position = E6Pos1;
 			}
 			E6_X = E6_X -1;
@@ -720,18 +654,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E6_X <0 && Old_Y - E6_Y>0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.x = lastPos;
+				E6Pos.x = newPos;
 				E6.transform.position = E6Pos;
 				
-				float lastPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos1 = E6.transform.position;
 				
-				float Z1 = lastPos1;
-				E6Pos1.y = lastPos1;
+				E6Pos1.y = newPos1;
 				E6.transform.position = E6Pos1;
 			}
 			E6_X = E6_X -1;
@@ -739,18 +671,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E6_X >0 && Old_Y - E6_Y<0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.x = lastPos;
+				E6Pos.x = newPos;
 				E6.transform.position = E6Pos;
 				
-				float lastPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos1 = E6.transform.position;
 				
-				float Z1 = lastPos1;
-				E6Pos1.y = lastPos1;
+				E6Pos1.y = newPos1;
 				E6.transform.position = E6Pos1;
 			}
 			E6_X = E6_X+1;
@@ -758,18 +688,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E6_X >0 && Old_Y - E6_Y >0){
 			if(E6){
-				float lastPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E6.transform.position.x,E6.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos = E6.transform.position;
 				
-				float Z = lastPos;
-				E6Pos.x = lastPos;
+				E6Pos.x = newPos;
 				E6.transform.position = E6Pos;
 				
-				float lastPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E6.transform.position.y,E6.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E6Pos1 = E6.transform.position;
 				
-				float Z1 = lastPos1;
-				E6Pos1.y = lastPos1;
+				E6Pos1.y = newPos1;
 				E6.transform.position = E6Pos1;
 			}
 			E6_X = E6_X+1;
@@ -780,11 +708,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// object moves x-1.5 and y+1.5.
 		if(Old_X - E7_X == 0 && Old_Y - E7_Y>0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.x = lastPos;
+				E7Pos.x = newPos;
 				E7.transform.position = E7Pos;
 			}
 			
@@ -792,11 +719,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E7_X == 0 && Old_Y - E7_Y<0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.x = lastPos;
+				E7Pos.x = newPos;
 				E7.transform.position = E7Pos;
 			}
 			
@@ -804,40 +730,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E7_X >0 && Old_Y - E7_Y==0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.y = lastPos;
+				E7Pos.y = newPos;
 				E7.transform.position = E7Pos;
 			}
 			E7_X = E7_X+1;
 		}
 		else if(Old_X -E7_X <0 && Old_Y - E7_Y==0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.y = lastPos;
+				E7Pos.y = newPos;
 				E7.transform.position = E7Pos;
 			}
 			E7_X = E7_X-1;
 		}
 		else if(Old_X -E7_X <0 && Old_Y - E7_Y<0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.x = lastPos;
+				E7Pos.x = newPos;
 				E7.transform.position = E7Pos;
 				
-				float lastPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos1 = E7.transform.position;
 				
-				float Z1 = lastPos1;
-				E7Pos1.y = lastPos1;
+				E7Pos1.y = newPos1;
 				E7.transform.position = E7Pos1;
 			}
 			E7_X = E7_X -1;
@@ -845,18 +767,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E7_X <0 && Old_Y - E7_Y>0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.x = lastPos;
+				E7Pos.x = newPos;
 				E7.transform.position = E7Pos;
 				
-				float lastPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos1 = E7.transform.position;
 				
-				float Z1 = lastPos1;
-				E7Pos1.y = lastPos1;
+				E7Pos1.y = newPos1;
 				E7.transform.position = E7Pos1;
 			}
 			E7_X = E7_X -1;
@@ -864,18 +784,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E7_X >0 && Old_Y - E7_Y<0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.x = lastPos;
+				E7Pos.x = newPos;
 				E7.transform.position = E7Pos;
 				
-				float lastPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos1 = E7.transform.position;
 				
-				float Z1 = lastPos1;
-				E7Pos1.y = lastPos1;
+				E7Pos1.y = newPos1;
 				E7.transform.position = E7Pos1;
 			}
 			E7_X = E7_X+1;
@@ -883,18 +801,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E7_X >0 && Old_Y - E7_Y >0){
 			if(E7){
-				float lastPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E7.transform.position.x,E7.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos = E7.transform.position;
 				
-				float Z = lastPos;
-				E7Pos.x = lastPos;
+				E7Pos.x = newPos;
 				E7.transform.position = E7Pos;
 				
-				float lastPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E7.transform.position.y,E7.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E7Pos1 = E7.transform.position;
 				
-				float Z1 = lastPos1;
-				E7Pos1.y = lastPos1;
+				E7Pos1.y = newPos1;
 				E7.transform.position = E7Pos1;
 			}
 			E7_X = E7_X+1;
@@ -905,11 +821,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// object moves x+1.5 and y+1.5.
 		if(Old_X - E8_X == 0 && Old_Y - E8_Y>0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.x = lastPos;
+				E8Pos.x = newPos;
 				E8.transform.position = E8Pos;
 			}
 			
@@ -917,11 +832,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E8_X == 0 && Old_Y - E8_Y<0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.x = lastPos;
+				E8Pos.x = newPos;
 				E8.transform.position = E8Pos;
 			}
 			
@@ -929,40 +843,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E8_X >0 && Old_Y - E8_Y==0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.y = lastPos;
+				E8Pos.y = newPos;
 				E8.transform.position = E8Pos;
 			}
 			E8_X = E8_X+1;
 		}
 		else if(Old_X -E8_X <0 && Old_Y - E8_Y==0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.y = lastPos;
+				E8Pos.y = newPos;
 				E8.transform.position = E8Pos;
 			}
 			E8_X = E8_X-1;
 		}
 		else if(Old_X -E8_X <0 && Old_Y - E8_Y<0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.x = lastPos;
+				E8Pos.x = newPos;
 				E8.transform.position = E8Pos;
 				
-				float lastPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos1 = E8.transform.position;
 				
-				float Z1 = lastPos1;
-				E8Pos1.y = lastPos1;
+				E8Pos1.y = newPos1;
 				E8.transform.position = E8Pos1;
 			}
 			E8_X = E8_X -1;
@@ -970,18 +880,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E8_X <0 && Old_Y - E8_Y>0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.x = lastPos;
+				E8Pos.x = newPos;
 				E8.transform.position = E8Pos;
 				
-				float lastPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos1 = E8.transform.position;
 				
-				float Z1 = lastPos1;
-				E8Pos1.y = lastPos1;
+				E8Pos1.y = newPos1;
 				E8.transform.position = E8Pos1;
 			}
 			E8_X = E8_X -1;
@@ -989,18 +897,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E8_X >0 && Old_Y - E8_Y<0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.x = lastPos;
+				E8Pos.x = newPos;
 				E8.transform.position = E8Pos;
 				
-				float lastPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos1 = E8.transform.position;
 				
-				float Z1 = lastPos1;
-				E8Pos1.y = lastPos1;
+				E8Pos1.y = newPos1;
 				E8.transform.position = E8Pos1;
 			}
 			E8_X = E8_X+1;
@@ -1008,18 +914,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E8_X >0 && Old_Y - E8_Y >0){
 			if(E8){
-				float lastPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E8.transform.position.x,E8.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos = E8.transform.position;
 				
-				float Z = lastPos;
-				E8Pos.x = lastPos;
+				E8Pos.x = newPos;
 				E8.transform.position = E8Pos;
 				
-				float lastPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E8.transform.position.y,E8.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E8Pos1 = E8.transform.position;
 				
-				float Z1 = lastPos1;
-				E8Pos1.y = lastPos1;
+				E8Pos1.y = newPos1;
 				E8.transform.position = E8Pos1;
 			}
 			E8_X = E8_X+1;
@@ -1030,11 +934,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// the object moves x-1.5 and y-1.5.
 		if(Old_X - E9_X == 0 && Old_Y - E9_Y>0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.x = lastPos;
+				E9Pos.x = newPos;
 				E9.transform.position = E9Pos;
 			}
 			
@@ -1042,11 +945,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E9_X == 0 && Old_Y - E9_Y<0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.x = lastPos;
+				E9Pos.x = newPos;
 				E9.transform.position = E9Pos;
 			}
 			
@@ -1054,40 +956,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E9_X >0 && Old_Y - E9_Y==0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.y = lastPos;
+				E9Pos.y = newPos;
 				E9.transform.position = E9Pos;
 			}
 			E9_X = E9_X+1;
 		}
 		else if(Old_X -E9_X <0 && Old_Y - E9_Y==0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.y = lastPos;
+				E9Pos.y = newPos;
 				E9.transform.position = E9Pos;
 			}
 			E9_X = E9_X-1;
 		}
 		else if(Old_X -E9_X <0 && Old_Y - E9_Y<0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.x = lastPos;
+				E9Pos.x = newPos;
 				E9.transform.position = E9Pos;
 				
-				float lastPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos1 = E9.transform.position;
 				
-				float Z1 = lastPos1;
-				E9Pos1.y = lastPos1;
+				E9Pos1.y = newPos1;
 				E9.transform.position = E9Pos1;
 			}
 			E9_X = E9_X -1;
@@ -1095,18 +993,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E9_X <0 && Old_Y - E9_Y>0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.x = lastPos;
+				E9Pos.x = newPos;
 				E9.transform.position = E9Pos;
 				
-				float lastPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos1 = E9.transform.position;
 				
-				float Z1 = lastPos1;
-				E9Pos1.y = lastPos1;
+				E9Pos1.y = newPos1;
 				E9.transform.position = E9Pos1;
 			}
 			E9_X = E9_X -1;
@@ -1114,18 +1010,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E9_X >0 && Old_Y - E9_Y<0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.x = lastPos;
+				E9Pos.x = newPos;
 				E9.transform.position = E9Pos;
 				
-				float lastPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos1 = E9.transform.position;
 				
-				float Z1 = lastPos1;
-				E9Pos1.y = lastPos1;
+				E9Pos1.y = newPos1;
 				E9.transform.position = E9Pos1;
 			}
 			E9_X = E9_X+1;
@@ -1133,18 +1027,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E9_X >0 && Old_Y - E9_Y >0){
 			if(E9){
-				float lastPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E9.transform.position.x,E9.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos = E9.transform.position;
 				
-				float Z = lastPos;
-				E9Pos.x = lastPos;
+				E9Pos.x = newPos;
 				E9.transform.position = E9Pos;
 				
-				float lastPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E9.transform.position.y,E9.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E9Pos1 = E9.transform.position;
 				
-				float Z1 = lastPos1;
-				E9Pos1.y = lastPos1;
+				E9Pos1.y = newPos1;
 				E9.transform.position = E9Pos1;
 			}
 			E9_X = E9_X+1;
@@ -1155,11 +1047,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// object moves x+1.5 and y-1.5.
 		if(Old_X - E10_X == 0 && Old_Y - E10_Y>0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.x = lastPos;
+				E10Pos.x = newPos;
 				E10.transform.position = E10Pos;
 			}
 			
@@ -1167,11 +1058,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E10_X == 0 && Old_Y - E10_Y<0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.x = lastPos;
+				E10Pos.x = newPos;
 				E10.transform.position = E10Pos;
 			}
 			
@@ -1179,40 +1069,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E10_X >0 && Old_Y - E10_Y==0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.y = lastPos;
+				E10Pos.y = newPos;
 				E10.transform.position = E10Pos;
 			}
 			E10_X = E10_X+1;
 		}
 		else if(Old_X -E10_X <0 && Old_Y - E10_Y==0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.y = lastPos;
+				E10Pos.y = newPos;
 				E10.transform.position = E10Pos;
 			}
 			E10_X = E10_X-1;
 		}
 		else if(Old_X -E10_X <0 && Old_Y - E10_Y<0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.x = lastPos;
+				E10Pos.x = newPos;
 				E10.transform.position = E10Pos;
 				
-				float lastPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos1 = E10.transform.position;
 				
-				float Z1 = lastPos1;
-				E10Pos1.y = lastPos1;
+				E10Pos1.y = newPos1;
 				E10.transform.position = E10Pos1;
 			}
 			E10_X = E10_X -1;
@@ -1220,18 +1106,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E10_X <0 && Old_Y - E10_Y>0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.x = lastPos;
+				E10Pos.x = newPos;
 				E10.transform.position = E10Pos;
 				
-				float lastPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos1 = E10.transform.position;
 				
-				float Z1 = lastPos1;
-				E10Pos1.y = lastPos1;
+				E10Pos1.y = newPos1;
 				E10.transform.position = E10Pos1;
 			}
 			E10_X = E10_X -1;
@@ -1239,18 +1123,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E10_X >0 && Old_Y - E10_Y<0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.x = lastPos;
+				E10Pos.x = newPos;
 				E10.transform.position = E10Pos;
 				
-				float lastPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos1 = E10.transform.position;
 				
-				float Z1 = lastPos1;
-				E10Pos1.y = lastPos1;
+				E10Pos1.y = newPos1;
 				E10.transform.position = E10Pos1;
 			}
 			E10_X = E10_X+1;
@@ -1258,18 +1140,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E10_X >0 && Old_Y - E10_Y >0){
 			if(E10){
-				float lastPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E10.transform.position.x,E10.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos = E10.transform.position;
 				
-				float Z = lastPos;
-				E10Pos.x = lastPos;
+				E10Pos.x = newPos;
 				E10.transform.position = E10Pos;
 				
-				float lastPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E10.transform.position.y,E10.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E10Pos1 = E10.transform.position;
 				
-				float Z1 = lastPos1;
-				E10Pos1.y = lastPos1;
+				E10Pos1.y = newPos1;
 				E10.transform.position = E10Pos1;
 			}
 			E10_X = E10_X+1;
@@ -1280,11 +1160,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// conditions hold. Its grid coordinates and transform are left as they are.
 		if(Old_X - E11_X == 0 && Old_Y - E11_Y>0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.x = lastPos;
+				E11Pos.x = newPos;
 				E11.transform.position = E11Pos;
 			}
 			
@@ -1292,11 +1171,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E11_X == 0 && Old_Y - E11_Y<0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.x = lastPos;
+				E11Pos.x = newPos;
 				E11.transform.position = E11Pos;
 			}
 			
@@ -1304,40 +1182,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E11_X >0 && Old_Y - E11_Y==0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.y = lastPos;
+				E11Pos.y = newPos;
 				E11.transform.position = E11Pos;
 			}
 			E11_X = E11_X+1;
 		}
 		else if(Old_X -E11_X <0 && Old_Y - E11_Y==0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.y = lastPos;
+				E11Pos.y = newPos;
 				E11.transform.position = E11Pos;
 			}
 			E11_X = E11_X-1;
 		}
 		else if(Old_X -E11_X <0 && Old_Y - E11_Y<0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.x = lastPos;
+				E11Pos.x = newPos;
 				E11.transform.position = E11Pos;
 				
-				float lastPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos1 = E11.transform.position;
 				
-				float Z1 = lastPos1;
-				E11Pos1.y = lastPos1;
+				E11Pos1.y = newPos1;
 				E11.transform.position = E11Pos1;
 			}
 			E11_X = E11_X -1;
@@ -1345,18 +1219,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E11_X <0 && Old_Y - E11_Y>0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.x = lastPos;
+				E11Pos.x = newPos;
 				E11.transform.position = E11Pos;
 				
-				float lastPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos1 = E11.transform.position;
 				
-				float Z1 = lastPos1;
-				E11Pos1.y = lastPos1;
+				E11Pos1.y = newPos1;
 				E11.transform.position = E11Pos1;
 			}
 			E11_X = E11_X -1;
@@ -1364,18 +1236,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E11_X >0 && Old_Y - E11_Y<0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.x = lastPos;
+				E11Pos.x = newPos;
 				E11.transform.position = E11Pos;
 				
-				float lastPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos1 = E11.transform.position;
 				
-				float Z1 = lastPos1;
-				E11Pos1.y = lastPos1;
+				E11Pos1.y = newPos1;
 				E11.transform.position = E11Pos1;
 			}
 			E11_X = E11_X+1;
@@ -1383,18 +1253,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E11_X >0 && Old_Y - E11_Y >0){
 			if(E11){
-				float lastPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E11.transform.position.x,E11.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos = E11.transform.position;
 				
-				float Z = lastPos;
-				E11Pos.x = lastPos;
+				E11Pos.x = newPos;
 				E11.transform.position = E11Pos;
 				
-				float lastPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E11.transform.position.y,E11.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E11Pos1 = E11.transform.position;
 				
-				float Z1 = lastPos1;
-				E11Pos1.y = lastPos1;
+				E11Pos1.y = newPos1;
 				E11.transform.position = E11Pos1;
 			}
 			E11_X = E11_X+1;
@@ -1406,11 +1274,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// along Y alone while the target stays put.
 		if(Old_X - E12_X == 0 && Old_Y - E12_Y>0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.x = lastPos;
+				E12Pos.x = newPos;
 				E12.transform.position = E12Pos;
 			}
 			
@@ -1418,11 +1285,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E12_X == 0 && Old_Y - E12_Y<0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.x = lastPos;
+				E12Pos.x = newPos;
 				E12.transform.position = E12Pos;
 			}
 			
@@ -1430,40 +1296,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E12_X >0 && Old_Y - E12_Y==0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.y = lastPos;
+				E12Pos.y = newPos;
 				E12.transform.position = E12Pos;
 			}
 			E12_X = E12_X+1;
 		}
 		else if(Old_X -E12_X <0 && Old_Y - E12_Y==0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.y = lastPos;
+				E12Pos.y = newPos;
 				E12.transform.position = E12Pos;
 			}
 			E12_X = E12_X-1;
 		}
 		else if(Old_X -E12_X <0 && Old_Y - E12_Y<0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.x = lastPos;
+				E12Pos.x = newPos;
 				E12.transform.position = E12Pos;
 				
-				float lastPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos1 = E12.transform.position;
 				
-				float Z1 = lastPos1;
-				E12Pos1.y = lastPos1;
+				E12Pos1.y = newPos1;
 				E12.transform.position = E12Pos1;
 			}
 			E12_X = E12_X -1;
@@ -1471,18 +1333,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E12_X <0 && Old_Y - E12_Y>0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.x = lastPos;
+				E12Pos.x = newPos;
 				E12.transform.position = E12Pos;
 				
-				float lastPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos1 = E12.transform.position;
 				
-				float Z1 = lastPos1;
-				E12Pos1.y = lastPos1;
+				E12Pos1.y = newPos1;
 				E12.transform.position = E12Pos1;
 			}
 			E12_X = E12_X -1;
@@ -1490,18 +1350,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E12_X >0 && Old_Y - E12_Y<0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.x = lastPos;
+				E12Pos.x = newPos;
 				E12.transform.position = E12Pos;
 				
-				float lastPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos1 = E12.transform.position;
 				
-				float Z1 = lastPos1;
-				E12Pos1.y = lastPos1;
+				E12Pos1.y = newPos1;
 				E12.transform.position = E12Pos1;
 			}
 			E12_X = E12_X+1;
@@ -1509,18 +1367,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E12_X >0 && Old_Y - E12_Y >0){
 			if(E12){
-				float lastPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E12.transform.position.x,E12.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos = E12.transform.position;
 				
-				float Z = lastPos;
-				E12Pos.x = lastPos;
+				E12Pos.x = newPos;
 				E12.transform.position = E12Pos;
 				
-				float lastPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E12.transform.position.y,E12.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E12Pos1 = E12.transform.position;
 				
-				float Z1 = lastPos1;
-				E12Pos1.y = lastPos1;
+				E12Pos1.y = newPos1;
 				E12.transform.position = E12Pos1;
 			}
 			E12_X = E12_X+1;
@@ -1531,11 +1387,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// E13 at (0,0) with target (9,0) moves only to (1,0).
 		if(Old_X - E13_X == 0 && Old_Y - E13_Y>0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.x = lastPos;
+				E13Pos.x = newPos;
 				E13.transform.position = E13Pos;
 			}
 			
@@ -1543,11 +1398,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E13_X == 0 && Old_Y - E13_Y<0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.x = lastPos;
+				E13Pos.x = newPos;
 				E13.transform.position = E13Pos;
 			}
 			
@@ -1555,40 +1409,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E13_X >0 && Old_Y - E13_Y==0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.y = lastPos;
+				E13Pos.y = newPos;
 				E13.transform.position = E13Pos;
 			}
 			E13_X = E13_X+1;
 		}
 		else if(Old_X -E13_X <0 && Old_Y - E13_Y==0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.y = lastPos;
+				E13Pos.y = newPos;
 				E13.transform.position = E13Pos;
 			}
 			E13_X = E13_X-1;
 		}
 		else if(Old_X -E13_X <0 && Old_Y - E13_Y<0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.x = lastPos;
+				E13Pos.x = newPos;
 				E13.transform.position = E13Pos;
 				
-				float lastPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos1 = E13.transform.position;
 				
-				float Z1 = lastPos1;
-				E13Pos1.y = lastPos1;
+				E13Pos1.y = newPos1;
 				E13.transform.position = E13Pos1;
 			}
 			E13_X = E13_X -1;
@@ -1596,18 +1446,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E13_X <0 && Old_Y - E13_Y>0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.x = lastPos;
+				E13Pos.x = newPos;
 				E13.transform.position = E13Pos;
 				
-				float lastPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos1 = E13.transform.position;
 				
-				float Z1 = lastPos1;
-				E13Pos1.y = lastPos1;
+				E13Pos1.y = newPos1;
 				E13.transform.position = E13Pos1;
 			}
 			E13_X = E13_X -1;
@@ -1615,18 +1463,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E13_X >0 && Old_Y - E13_Y<0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.x = lastPos;
+				E13Pos.x = newPos;
 				E13.transform.position = E13Pos;
 				
-				float lastPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos1 = E13.transform.position;
 				
-				float Z1 = lastPos1;
-				E13Pos1.y = lastPos1;
+				E13Pos1.y = newPos1;
 				E13.transform.position = E13Pos1;
 			}
 			E13_X = E13_X+1;
@@ -1634,18 +1480,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E13_X >0 && Old_Y - E13_Y >0){
 			if(E13){
-				float lastPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E13.transform.position.x,E13.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos = E13.transform.position;
 				
-				float Z = lastPos;
-				E13Pos.x = lastPos;
+				E13Pos.x = newPos;
 				E13.transform.position = E13Pos;
 				
-				float lastPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E13.transform.position.y,E13.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E13Pos1 = E13.transform.position;
 				
-				float Z1 = lastPos1;
-				E13Pos1.y = lastPos1;
+				E13Pos1.y = newPos1;
 				E13.transform.position = E13Pos1;
 			}
 			E13_X = E13_X+1;
@@ -1656,11 +1500,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// would send every enemy away from the target instead of toward it.
 		if(Old_X - E14_X == 0 && Old_Y - E14_Y>0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.x = lastPos;
+				E14Pos.x = newPos;
 				E14.transform.position = E14Pos;
 			}
 			
@@ -1668,11 +1511,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E14_X == 0 && Old_Y - E14_Y<0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.x = lastPos;
+				E14Pos.x = newPos;
 				E14.transform.position = E14Pos;
 			}
 			
@@ -1680,40 +1522,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E14_X >0 && Old_Y - E14_Y==0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.y = lastPos;
+				E14Pos.y = newPos;
 				E14.transform.position = E14Pos;
 			}
 			E14_X = E14_X+1;
 		}
 		else if(Old_X -E14_X <0 && Old_Y - E14_Y==0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.y = lastPos;
+				E14Pos.y = newPos;
 				E14.transform.position = E14Pos;
 			}
 			E14_X = E14_X-1;
 		}
 		else if(Old_X -E14_X <0 && Old_Y - E14_Y<0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.x = lastPos;
+				E14Pos.x = newPos;
 				E14.transform.position = E14Pos;
 				
-				float lastPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos1 = E14.transform.position;
 				
-				float Z1 = lastPos1;
-				E14Pos1.y = lastPos1;
+				E14Pos1.y = newPos1;
 				E14.transform.position = E14Pos1;
 			}
 			E14_X = E14_X -1;
@@ -1721,18 +1559,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E14_X <0 && Old_Y - E14_Y>0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.x = lastPos;
+				E14Pos.x = newPos;
 				E14.transform.position = E14Pos;
 				
-				float lastPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos1 = E14.transform.position;
 				
-				float Z1 = lastPos1;
-				E14Pos1.y = lastPos1;
+				E14Pos1.y = newPos1;
 				E14.transform.position = E14Pos1;
 			}
 			E14_X = E14_X -1;
@@ -1740,18 +1576,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E14_X >0 && Old_Y - E14_Y<0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.x = lastPos;
+				E14Pos.x = newPos;
 				E14.transform.position = E14Pos;
 				
-				float lastPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos1 = E14.transform.position;
 				
-				float Z1 = lastPos1;
-				E14Pos1.y = lastPos1;
+				E14Pos1.y = newPos1;
 				E14.transform.position = E14Pos1;
 			}
 			E14_X = E14_X+1;
@@ -1759,18 +1593,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E14_X >0 && Old_Y - E14_Y >0){
 			if(E14){
-				float lastPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E14.transform.position.x,E14.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos = E14.transform.position;
 				
-				float Z = lastPos;
-				E14Pos.x = lastPos;
+				E14Pos.x = newPos;
 				E14.transform.position = E14Pos;
 				
-				float lastPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E14.transform.position.y,E14.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E14Pos1 = E14.transform.position;
 				
-				float Z1 = lastPos1;
-				E14Pos1.y = lastPos1;
+				E14Pos1.y = newPos1;
 				E14.transform.position = E14Pos1;
 			}
 			E14_X = E14_X+1;
@@ -1781,11 +1613,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// following the target turn after turn.
 		if(Old_X - E15_X == 0 && Old_Y - E15_Y>0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.x = lastPos;
+				E15Pos.x = newPos;
 				E15.transform.position = E15Pos;
 			}
 			
@@ -1793,11 +1624,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E15_X == 0 && Old_Y - E15_Y<0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.x = lastPos;
+				E15Pos.x = newPos;
 				E15.transform.position = E15Pos;
 			}
 			
@@ -1805,40 +1635,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E15_X >0 && Old_Y - E15_Y==0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.y = lastPos;
+				E15Pos.y = newPos;
 				E15.transform.position = E15Pos;
 			}
 			E15_X = E15_X+1;
 		}
 		else if(Old_X -E15_X <0 && Old_Y - E15_Y==0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.y = lastPos;
+				E15Pos.y = newPos;
 				E15.transform.position = E15Pos;
 			}
 			E15_X = E15_X-1;
 		}
 		else if(Old_X -E15_X <0 && Old_Y - E15_Y<0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.x = lastPos;
+				E15Pos.x = newPos;
 				E15.transform.position = E15Pos;
 				
-				float lastPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos1 = E15.transform.position;
 				
-				float Z1 = lastPos1;
-				E15Pos1.y = lastPos1;
+				E15Pos1.y = newPos1;
 				E15.transform.position = E15Pos1;
 			}
 			E15_X = E15_X -1;
@@ -1846,18 +1672,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E15_X <0 && Old_Y - E15_Y>0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.x = lastPos;
+				E15Pos.x = newPos;
 				E15.transform.position = E15Pos;
 				
-				float lastPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos1 = E15.transform.position;
 				
-				float Z1 = lastPos1;
-				E15Pos1.y = lastPos1;
+				E15Pos1.y = newPos1;
 				E15.transform.position = E15Pos1;
 			}
 			E15_X = E15_X -1;
@@ -1865,18 +1689,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E15_X >0 && Old_Y - E15_Y<0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.x = lastPos;
+				E15Pos.x = newPos;
 				E15.transform.position = E15Pos;
 				
-				float lastPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos1 = E15.transform.position;
 				
-				float Z1 = lastPos1;
-				E15Pos1.y = lastPos1;
+				E15Pos1.y = newPos1;
 				E15.transform.position = E15Pos1;
 			}
 			E15_X = E15_X+1;
@@ -1884,18 +1706,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E15_X >0 && Old_Y - E15_Y >0){
 			if(E15){
-				float lastPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E15.transform.position.x,E15.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos = E15.transform.position;
 				
-				float Z = lastPos;
-				E15Pos.x = lastPos;
+				E15Pos.x = newPos;
 				E15.transform.position = E15Pos;
 				
-				float lastPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E15.transform.position.y,E15.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E15Pos1 = E15.transform.position;
 				
-				float Z1 = lastPos1;
-				E15Pos1.y = lastPos1;
+				E15Pos1.y = newPos1;
 				E15.transform.position = E15Pos1;
 			}
 			E15_X = E15_X+1;
@@ -1905,11 +1725,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		// After this last block, all sixteen grid coordinates hold their values for this turn.
 		if(Old_X - E16_X == 0 && Old_Y - E16_Y>0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.x = lastPos;
+				E16Pos.x = newPos;
 				E16.transform.position = E16Pos;
 			}
 			
@@ -1917,11 +1736,10 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E16_X == 0 && Old_Y - E16_Y<0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.x = lastPos;
+				E16Pos.x = newPos;
 				E16.transform.position = E16Pos;
 			}
 			
@@ -1929,40 +1747,36 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E16_X >0 && Old_Y - E16_Y==0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.y = lastPos;
+				E16Pos.y = newPos;
 				E16.transform.position = E16Pos;
 			}
 			E16_X = E16_X+1;
 		}
 		else if(Old_X -E16_X <0 && Old_Y - E16_Y==0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.y = lastPos;
+				E16Pos.y = newPos;
 				E16.transform.position = E16Pos;
 			}
 			E16_X = E16_X-1;
 		}
 		else if(Old_X -E16_X <0 && Old_Y - E16_Y<0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.x = lastPos;
+				E16Pos.x = newPos;
 				E16.transform.position = E16Pos;
 				
-				float lastPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos1 = E16.transform.position;
 				
-				float Z1 = lastPos1;
-				E16Pos1.y = lastPos1;
+				E16Pos1.y = newPos1;
 				E16.transform.position = E16Pos1;
 			}
 			E16_X = E16_X -1;
@@ -1970,18 +1784,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E16_X <0 && Old_Y - E16_Y>0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.x = lastPos;
+				E16Pos.x = newPos;
 				E16.transform.position = E16Pos;
 				
-				float lastPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos1 = E16.transform.position;
 				
-				float Z1 = lastPos1;
-				E16Pos1.y = lastPos1;
+				E16Pos1.y = newPos1;
 				E16.transform.position = E16Pos1;
 			}
 			E16_X = E16_X -1;
@@ -1989,18 +1801,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E16_X >0 && Old_Y - E16_Y<0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.x = lastPos;
+				E16Pos.x = newPos;
 				E16.transform.position = E16Pos;
 				
-				float lastPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos1 = E16.transform.position;
 				
-				float Z1 = lastPos1;
-				E16Pos1.y = lastPos1;
+				E16Pos1.y = newPos1;
 				E16.transform.position = E16Pos1;
 			}
 			E16_X = E16_X+1;
@@ -2008,18 +1818,16 @@ public partial class MainPlayerScript9 : MonoBehaviour
 		}
 		else if(Old_X - E16_X >0 && Old_Y - E16_Y >0){
 			if(E16){
-				float lastPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
+				float newPos = Mathf.Lerp(E16.transform.position.x,E16.transform.position.x+1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos = E16.transform.position;
 				
-				float Z = lastPos;
-				E16Pos.x = lastPos;
+				E16Pos.x = newPos;
 				E16.transform.position = E16Pos;
 				
-				float lastPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
+				float newPos1 = Mathf.Lerp(E16.transform.position.y,E16.transform.position.y-1.5f,4000*Time.smoothDeltaTime);
 				Vector3 E16Pos1 = E16.transform.position;
 				
-				float Z1 = lastPos1;
-				E16Pos1.y = lastPos1;
+				E16Pos1.y = newPos1;
 				E16.transform.position = E16Pos1;
 			}
 			E16_X = E16_X+1;
