@@ -99,88 +99,88 @@ public class MainPlayerScript3 : MonoBehaviour
 		E1_Y = Random.Range(1, 9);
 		// Cell-to-world mapping used everywhere: world x = -25 + (column - 1) * 1.5 and world y =
 		// 15 - (row - 1) * 1.5. For example, row 3, column 5 gives x = -19, y = 12.
-		float p1  = -25 + (E1_Y - 1) * 1.5f;
+		float e1WorldX  = -25 + (E1_Y - 1) * 1.5f;
 		Vector3 position = E1.transform.position;
-		position.x = p1;
+		position.x = e1WorldX;
 		E1.transform.position = position;
-		float p2  = 15 - (E1_X - 1) * 1.5f;
+		float e1WorldY  = 15 - (E1_X - 1) * 1.5f;
 		Vector3 position1 = E1.transform.position;
-		position1.y = p2;
+		position1.y = e1WorldY;
 		E1.transform.position = position1;
 		
 		// E2 spawns in rows 6..9 and columns 1..8.
 		E2_X = Random.Range(6, 10);
 		E2_Y = Random.Range(1, 9);
-		float p3  = -25 + (E2_Y - 1) * 1.5f;
+		float e2WorldX  = -25 + (E2_Y - 1) * 1.5f;
 		Vector3 position2 = E2.transform.position;
-		position2.x = p3;
+		position2.x = e2WorldX;
 		E2.transform.position = position2;
 		
-		float p4  = 15 - (E2_X - 1) * 1.5f;
+		float e2WorldY  = 15 - (E2_X - 1) * 1.5f;
 		Vector3 position3 = E2.transform.position;
-		position3.y = p4;
+		position3.y = e2WorldY;
 		E2.transform.position = position3;
 		
 		// E3 spawns in rows 11..14 and columns 1..8.
 		E3_X = Random.Range(11, 15);
 		E3_Y = Random.Range(1, 9);
-		float p5  = -25 + (E3_Y - 1) * 1.5f;
+		float e3WorldX  = -25 + (E3_Y - 1) * 1.5f;
 		Vector3 position4 = E3.transform.position;
-		position4.x = p5;
+		position4.x = e3WorldX;
 		E3.transform.position = position4;
-		float p6  = 15 - (E3_X - 1) * 1.5f;
+		float e3WorldY  = 15 - (E3_X - 1) * 1.5f;
 		Vector3 position5 = E3.transform.position;
-		position5.y = p6;
+		position5.y = e3WorldY;
 		E3.transform.position = position5;
 		
 		// E4 spawns in rows 16..19 and columns 1..8.
 		E4_X = Random.Range(16, 20);
 		E4_Y = Random.Range(1, 9);
-		float p7  = -25 + (E4_Y - 1) * 1.5f;
+		float e4WorldX  = -25 + (E4_Y - 1) * 1.5f;
 		Vector3 position6 = E4.transform.position;
-		position6.x = p7;
+		position6.x = e4WorldX;
 		E4.transform.position = position6;
-		float p8  = 15 - (E4_X - 1) * 1.5f;
+		float e4WorldY  = 15 - (E4_X - 1) * 1.5f;
 		Vector3 position7 = E4.transform.position;
-		position7.y = p8;
+		position7.y = e4WorldY;
 		E4.transform.position = position7;
 		
 		// E5 spawns in rows 1..6 and columns 11..19.
 		E5_X = Random.Range(1, 7);
 		E5_Y = Random.Range(11, 20);
-		float p9  = -25 + (E5_Y - 1) * 1.5f;
+		float e5WorldX  = -25 + (E5_Y - 1) * 1.5f;
 		Vector3 position8 = E5.transform.position;
-		position8.x = p9;
+		position8.x = e5WorldX;
 		E5.transform.position = position8;
 		
-		float p10  = 15 - (E5_X - 1) * 1.5f;
+		float e5WorldY  = 15 - (E5_X - 1) * 1.5f;
 		Vector3 position9 = E5.transform.position;
-		position9.y = p10;
+		position9.y = e5WorldY;
 		E5.transform.position = position9;
 		
 		
 		// E6 spawns in rows 8..13 and columns 11..19.
 		E6_X = Random.Range(8, 14);
 		E6_Y = Random.Range(11, 20);
-		float p11  = -25 + (E6_Y - 1) * 1.5f;
+		float e6WorldX  = -25 + (E6_Y - 1) * 1.5f;
 		Vector3 position10 = E6.transform.position;
-		position10.x = p11;
+		position10.x = e6WorldX;
 		E6.transform.position = position10;
-		float p12  = 15 - (E6_X - 1) * 1.5f;
+		float e6WorldY  = 15 - (E6_X - 1) * 1.5f;
 		Vector3 position11 = E6.transform.position;
-		position11.y = p12;
+		position11.y = e6WorldY;
 		E6.transform.position = position11;
 		
 		// E7 spawns in rows 15..19 and columns 11..19.
 		E7_X = Random.Range(15, 20);
 		E7_Y = Random.Range(11, 20);
-		float p13  = -25 + (E7_Y - 1) * 1.5f;
+		float e7WorldX  = -25 + (E7_Y - 1) * 1.5f;
 		Vector3 position12 = E7.transform.position;
-		position12.x = p13;
+		position12.x = e7WorldX;
 		E7.transform.position = position12;
-		float p14  = 15 - (E7_X - 1) * 1.5f;
+		float e7WorldY  = 15 - (E7_X - 1) * 1.5f;
 		Vector3 position13 = E7.transform.position;
-		position13.y = p14;
+		position13.y = e7WorldY;
 		E7.transform.position = position13;
 	}
 	
@@ -251,18 +251,18 @@ public class MainPlayerScript3 : MonoBehaviour
 				// Lerp clamps its factor to 1. At any normal frame time, 4000 * smoothDeltaTime is
 				// far above 1, so this is an instant 1.5-unit jump rather than a slide. For
 				// example, at 60 fps the factor is about 67.
-				float x = Mathf.Lerp (transform.position.x, transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (transform.position.x, transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				Vector3 position = this.transform.position;
-				position.x = x;
+				position.x = newPos;
 				this.transform.position = position;	
 				Old_Y -= 1;
 			}
 			else if (Old_X - New_X == 0 && (Old_Y - New_Y) < 0)
 			{
-				float x = Mathf.Lerp (transform.position.x, transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (transform.position.x, transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 				Vector3 position = this.transform.position;
-				position.x = x;
+				position.x = newPos;
 				this.transform.position = position;
 				
 				Old_Y += 1;
@@ -289,10 +289,10 @@ public class MainPlayerScript3 : MonoBehaviour
 			}
 			else if (Old_X - New_X < 0 && Old_Y - New_Y < 0)
 			{
-				float x = Mathf.Lerp (transform.position.x, transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (transform.position.x, transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 				Vector3 position = this.transform.position;
-				position.x = x;
+				position.x = newPos;
 				this.transform.position = position;
 				
 				float y = Mathf.Lerp (transform.position.y, transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
@@ -305,10 +305,10 @@ public class MainPlayerScript3 : MonoBehaviour
 			}
 			else if (Old_X - New_X < 0 && Old_Y - New_Y > 0)
 			{
-				float x = Mathf.Lerp (transform.position.x, transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (transform.position.x, transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 				Vector3 position = this.transform.position;
-				position.x = x;
+				position.x = newPos;
 				this.transform.position = position;
 				
 				float y = Mathf.Lerp (transform.position.y, transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
@@ -321,10 +321,10 @@ public class MainPlayerScript3 : MonoBehaviour
 			}
 			else if (Old_X - New_X > 0 && Old_Y - New_Y < 0)
 			{
-				float x = Mathf.Lerp (transform.position.x, transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (transform.position.x, transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 				Vector3 position = this.transform.position;
-				position.x = x;
+				position.x = newPos;
 				this.transform.position = position;
 				
 				float y = Mathf.Lerp (transform.position.y, transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
@@ -337,10 +337,10 @@ public class MainPlayerScript3 : MonoBehaviour
 			}
 			else if (Old_X - New_X > 0 && Old_Y - New_Y > 0)
 			{
-				float x = Mathf.Lerp (transform.position.x, transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (transform.position.x, transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 				Vector3 position = this.transform.position;
-				position.x = x;
+				position.x = newPos;
 				this.transform.position = position;
 				
 				float y = Mathf.Lerp (transform.position.y, transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
@@ -383,10 +383,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E1)
 			{
-				float e1p = E1.transform.position.x;
-				float x = Mathf.Lerp (e1p, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.x, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E1.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E1.transform.position = position;
 			}	
 			E1_Y += 1;
@@ -395,11 +394,10 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E1)
 			{
-				float e1p = E1.transform.position.x;
-				float x = Mathf.Lerp (e1p, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.x, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position = E1.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E1.transform.position = position;	
 			}
 			E1_Y -= 1;
@@ -408,11 +406,10 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E1)
 			{
-				float e1p = E1.transform.position.y;
-				float x = Mathf.Lerp (e1p, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.y, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position = E1.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E1.transform.position = position;
 			}
 			E1_X += 1;
@@ -421,11 +418,10 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E1)
 			{
-				float e1p = E1.transform.position.y; 
-				float x = Mathf.Lerp (e1p, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.y, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position = E1.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E1.transform.position = position;
 			}
 			E1_X -= 1;
@@ -434,17 +430,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E1)
 			{
-				float e1p1 = E1.transform.position.x;
-				float x1 = Mathf.Lerp (e1p1, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E1.transform.position.x, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E1.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E1.transform.position = position1;
-				float e1p = E1.transform.position.y;
-				float x = Mathf.Lerp (e1p, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.y, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E1.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E1.transform.position = position;
 			}
 			E1_X -= 1;
@@ -454,17 +448,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E1)
 			{
-				float e1p1 = E1.transform.position.x;
-				float x1 = Mathf.Lerp (e1p1, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E1.transform.position.x, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E1.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E1.transform.position = position1;
-				float e1p = E1.transform.position.y;
-				float x = Mathf.Lerp (e1p, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.y, E1.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E1.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E1.transform.position = position;
 			}
 			E1_X -= 1;
@@ -474,17 +466,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E1)
 			{
-				float e1p1 = E1.transform.position.x;
-				float x1 = Mathf.Lerp (e1p1, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E1.transform.position.x, E1.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E1.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E1.transform.position = position1;
-				float e1p = E1.transform.position.y;
-				float x = Mathf.Lerp (e1p, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.y, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E1.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E1.transform.position = position;
 			}
 			E1_X += 1;
@@ -494,17 +484,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E1)
 			{
-				float e1p1 = E1.transform.position.x;
-				float x1 = Mathf.Lerp (e1p1, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E1.transform.position.x, E1.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E1.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E1.transform.position = position1;
-				float e1p = E1.transform.position.y;
-				float x = Mathf.Lerp (e1p, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E1.transform.position.y, E1.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E1.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E1.transform.position = position;
 			}
 			E1_X += 1;
@@ -514,10 +502,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E2)
 			{
-				float e2p = E2.transform.position.x;
-				float x = Mathf.Lerp (e2p, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.x, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E2.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E2.transform.position = position;
 			}	
 			E2_Y += 1;
@@ -526,10 +513,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E2)
 			{
-				float e2p = E2.transform.position.x;
-				float x = Mathf.Lerp (e2p, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.x, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				Vector3 position = E2.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E2.transform.position = position;	
 			}
 			E2_Y -= 1;
@@ -538,10 +524,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E2)
 			{
-				float e2p = E2.transform.position.y;
-				float x = Mathf.Lerp (e2p, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.y, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E2.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E2.transform.position = position;
 			}
 			E2_X += 1;
@@ -550,10 +535,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E2)
 			{
-				float e2p = E2.transform.position.y;
-				float x = Mathf.Lerp (e2p, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.y, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E2.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E2.transform.position = position;
 			}
 			E2_X -= 1;
@@ -562,17 +546,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E2)
 			{
-				float e2p1 = E2.transform.position.x;
-				float x1 = Mathf.Lerp (e2p1, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E2.transform.position.x, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E2.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E2.transform.position = position1;
-				float e2p = E2.transform.position.y;
-				float x = Mathf.Lerp (e2p, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.y, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E2.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E2.transform.position = position;
 			}
 			E2_X -= 1;
@@ -582,17 +564,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E2)
 			{
-				float e2p1 = E2.transform.position.x;
-				float x1 = Mathf.Lerp (e2p1, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E2.transform.position.x, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E2.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E2.transform.position = position1;
-				float e2p = E2.transform.position.y;
-				float x = Mathf.Lerp (e2p, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.y, E2.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E2.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E2.transform.position = position;
 			}
 			E2_X -= 1;
@@ -602,17 +582,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E2)
 			{
-				float e2p1 = E2.transform.position.x;
-				float x1 = Mathf.Lerp (e2p1, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E2.transform.position.x, E2.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E2.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E2.transform.position = position1;
-				float e2p = E2.transform.position.y;
-				float x = Mathf.Lerp (e2p, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.y, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E2.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E2.transform.position = position;
 			}
 			E2_X += 1;
@@ -622,17 +600,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E2)
 			{
-				float e2p1 = E2.transform.position.x;
-				float x1 = Mathf.Lerp (e2p1, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E2.transform.position.x, E2.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E2.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E2.transform.position = position1;
-				float e2p = E2.transform.position.y;
-				float x = Mathf.Lerp (e2p, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E2.transform.position.y, E2.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E2.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E2.transform.position = position;
 			}
 			E2_X += 1;
@@ -642,10 +618,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E3)
 			{
-				float e3p = E3.transform.position.x;
-				float x = Mathf.Lerp (e3p, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.x, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E3.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E3.transform.position = position;
 			}	
 			E3_Y += 1;
@@ -654,10 +629,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E3)
 			{
-				float e3p = E3.transform.position.x;
-				float x = Mathf.Lerp (e3p, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.x, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				Vector3 position = E3.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E3.transform.position = position;	
 			}
 			E3_Y -= 1;
@@ -666,10 +640,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E3)
 			{
-				float e3p = E3.transform.position.y;
-				float x = Mathf.Lerp (e3p, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.y, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E3.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E3.transform.position = position;
 			}
 			E3_X += 1;
@@ -678,10 +651,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E3)
 			{
-				float e3p = E3.transform.position.y;
-				float x = Mathf.Lerp (e3p, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.y, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E3.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E3.transform.position = position;
 			}
 			E3_X -= 1;
@@ -690,17 +662,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E3)
 			{
-				float e3p1 = E3.transform.position.x;
-				float x1 = Mathf.Lerp (e3p1, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E3.transform.position.x, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E3.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E3.transform.position = position1;
-				float e3p = E3.transform.position.y;
-				float x = Mathf.Lerp (e3p, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.y, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E3.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E3.transform.position = position;
 			}
 			E3_X -= 1;
@@ -710,17 +680,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E3)
 			{
-				float e3p1 = E3.transform.position.x;
-				float x1 = Mathf.Lerp (e3p1, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E3.transform.position.x, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E3.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E3.transform.position = position1;
-				float e3p = E3.transform.position.y;
-				float x = Mathf.Lerp (e3p, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.y, E3.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E3.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E3.transform.position = position;
 			}
 			E3_X -= 1;
@@ -730,17 +698,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E3)
 			{
-				float e3p1 = E3.transform.position.x;
-				float x1 = Mathf.Lerp (e3p1, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E3.transform.position.x, E3.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E3.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E3.transform.position = position1;
-				float e3p = E3.transform.position.y;
-				float x = Mathf.Lerp (e3p, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.y, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E3.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E3.transform.position = position;
 			}
 			E3_X += 1;
@@ -750,17 +716,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E3)
 			{
-				float e3p1 = E3.transform.position.x;
-				float x1 = Mathf.Lerp (e3p1, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E3.transform.position.x, E3.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E3.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E3.transform.position = position1;
-				float e3p = E3.transform.position.y;
-				float x = Mathf.Lerp (e3p, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E3.transform.position.y, E3.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E3.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E3.transform.position = position;
 			}
 			E3_X += 1;
@@ -770,10 +734,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E4)
 			{
-				float e4p = E4.transform.position.x;
-				float x = Mathf.Lerp (e4p, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.x, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E4.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E4.transform.position = position;
 			}	
 			E4_Y += 1;
@@ -782,10 +745,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E4)
 			{
-				float e4p = E4.transform.position.x;
-				float x = Mathf.Lerp (e4p, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.x, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				Vector3 position = E4.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E4.transform.position = position;	
 			}
 			E4_Y -= 1;
@@ -794,10 +756,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E4)
 			{
-				float e4p = E4.transform.position.y;
-				float x = Mathf.Lerp (e4p, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.y, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E4.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E4.transform.position = position;
 			}
 			E4_X += 1;
@@ -806,10 +767,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E4)
 			{
-				float e4p = E4.transform.position.y;
-				float x = Mathf.Lerp (e4p, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.y, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E4.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E4.transform.position = position;
 			}
 			E4_X -= 1;
@@ -818,17 +778,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E4)
 			{
-				float e4p1 = E4.transform.position.x;
-				float x1 = Mathf.Lerp (e4p1, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E4.transform.position.x, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E4.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E4.transform.position = position1;
-				float e4p = E4.transform.position.y;
-				float x = Mathf.Lerp (e4p, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.y, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E4.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E4.transform.position = position;
 			}
 			E4_X -= 1;
@@ -838,17 +796,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E4)
 			{
-				float e4p1 = E4.transform.position.x;
-				float x1 = Mathf.Lerp (e4p1, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E4.transform.position.x, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E4.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E4.transform.position = position1;
-				float e4p = E4.transform.position.y;
-				float x = Mathf.Lerp (e4p, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.y, E4.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E4.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E4.transform.position = position;
 			}
 			E4_X -= 1;
@@ -858,17 +814,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E4)
 			{
-				float e4p1 = E4.transform.position.x;
-				float x1 = Mathf.Lerp (e4p1, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E4.transform.position.x, E4.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E4.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E4.transform.position = position1;
-				float e4p = E4.transform.position.y;
-				float x = Mathf.Lerp (e4p, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.y, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E4.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E4.transform.position = position;
 			}
 			E4_X += 1;
@@ -878,17 +832,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E4)
 			{
-				float e4p1 = E4.transform.position.x;
-				float x1 = Mathf.Lerp (e4p1, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E4.transform.position.x, E4.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E4.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E4.transform.position = position1;
-				float e4p = E4.transform.position.y;
-				float x = Mathf.Lerp (e4p, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E4.transform.position.y, E4.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E4.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E4.transform.position = position;
 			}
 			E4_X += 1;
@@ -898,10 +850,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E5)
 			{
-				float e5p = E5.transform.position.x;
-				float x = Mathf.Lerp (e5p, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.x, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E5.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E5.transform.position = position;
 			}	
 			E5_Y += 1;
@@ -910,10 +861,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E5)
 			{
-				float e5p = E5.transform.position.x;
-				float x = Mathf.Lerp (e5p, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.x, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				Vector3 position = E5.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E5.transform.position = position;	
 			}
 			E5_Y -= 1;
@@ -922,10 +872,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E5)
 			{
-				float e5p = E5.transform.position.y;
-				float x = Mathf.Lerp (e5p, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.y, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E5.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E5.transform.position = position;
 			}
 			E5_X += 1;
@@ -934,10 +883,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E5)
 			{
-				float e5p = E5.transform.position.y;
-				float x = Mathf.Lerp (e5p, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.y, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E5.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E5.transform.position = position;
 			}
 			E5_X -= 1;
@@ -946,17 +894,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E5)
 			{
-				float e5p1 = E5.transform.position.x;
-				float x1 = Mathf.Lerp (e5p1, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E5.transform.position.x, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E5.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E5.transform.position = position1;
-				float e5p = E5.transform.position.y;
-				float x = Mathf.Lerp (e5p, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.y, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E5.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E5.transform.position = position;
 			}
 			E5_X -= 1;
@@ -966,17 +912,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E5)
 			{
-				float e5p1 = E5.transform.position.x;
-				float x1 = Mathf.Lerp (e5p1, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E5.transform.position.x, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E5.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E5.transform.position = position1;
-				float e5p = E5.transform.position.y;
-				float x = Mathf.Lerp (e5p, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.y, E5.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E5.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E5.transform.position = position;
 			}
 			E5_X -= 1;
@@ -986,17 +930,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E5)
 			{
-				float e5p1 = E5.transform.position.x;
-				float x1 = Mathf.Lerp (e5p1, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E5.transform.position.x, E5.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E5.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E5.transform.position = position1;
-				float e5p = E5.transform.position.y;
-				float x = Mathf.Lerp (e5p, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.y, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E5.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E5.transform.position = position;
 			}
 			E5_X += 1;
@@ -1006,17 +948,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E5)
 			{
-				float e5p1 = E5.transform.position.x;
-				float x1 = Mathf.Lerp (e5p1, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E5.transform.position.x, E5.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E5.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E5.transform.position = position1;
-				float e5p = E5.transform.position.y;
-				float x = Mathf.Lerp (e5p, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E5.transform.position.y, E5.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E5.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E5.transform.position = position;
 			}
 			E5_X += 1;
@@ -1026,10 +966,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E6)
 			{
-				float e6p = E6.transform.position.x;
-				float x = Mathf.Lerp (e6p, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.x, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E6.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E6.transform.position = position;
 			}	
 			E6_Y += 1;
@@ -1038,10 +977,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E6)
 			{
-				float e6p = E6.transform.position.x;
-				float x = Mathf.Lerp (e6p, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.x, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				Vector3 position = E6.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E6.transform.position = position;	
 			}
 			E6_Y -= 1;
@@ -1050,10 +988,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E6)
 			{
-				float e6p = E6.transform.position.y;
-				float x = Mathf.Lerp (e6p, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.y, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E6.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E6.transform.position = position;
 			}
 			E6_X += 1;
@@ -1062,10 +999,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E6)
 			{
-				float e6p = E6.transform.position.y;
-				float x = Mathf.Lerp (e6p, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.y, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E6.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E6.transform.position = position;
 			}
 			E6_X -= 1;
@@ -1074,17 +1010,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E6)
 			{
-				float e6p1 = E6.transform.position.x;
-				float x1 = Mathf.Lerp (e6p1, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E6.transform.position.x, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E6.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E6.transform.position = position1;
-				float e6p = E6.transform.position.y;
-				float x = Mathf.Lerp (e6p, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.y, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E6.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E6.transform.position = position;
 			}
 			E6_X -= 1;
@@ -1094,17 +1028,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E6)
 			{
-				float e6p1 = E6.transform.position.x;
-				float x1 = Mathf.Lerp (e6p1, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E6.transform.position.x, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E6.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E6.transform.position = position1;
-				float e6p = E6.transform.position.y;
-				float x = Mathf.Lerp (e6p, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.y, E6.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E6.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E6.transform.position = position;
 			}
 			E6_X -= 1;
@@ -1114,17 +1046,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E6)
 			{
-				float e6p1 = E6.transform.position.x;
-				float x1 = Mathf.Lerp (e6p1, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E6.transform.position.x, E6.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E6.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E6.transform.position = position1;
-				float e6p = E6.transform.position.y;
-				float x = Mathf.Lerp (e6p, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.y, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E6.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E6.transform.position = position;
 			}
 			E6_X += 1;
@@ -1134,17 +1064,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E6)
 			{
-				float e6p1 = E6.transform.position.x;
-				float x1 = Mathf.Lerp (e6p1, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E6.transform.position.x, E6.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E6.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E6.transform.position = position1;
-				float e6p = E6.transform.position.y;
-				float x = Mathf.Lerp (e6p, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E6.transform.position.y, E6.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E6.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E6.transform.position = position;
 			}
 			E6_X += 1;
@@ -1154,10 +1082,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E7)
 			{
-				float e7p = E7.transform.position.x;
-				float x = Mathf.Lerp (e7p, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.x, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E7.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E7.transform.position = position;
 			}	
 			E7_Y += 1;
@@ -1166,10 +1093,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E7)
 			{
-				float e7p = E7.transform.position.x;
-				float x = Mathf.Lerp (e7p, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.x, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				Vector3 position = E7.transform.position;
-					position.x = x;
+					position.x = newPos;
 					E7.transform.position = position;	
 			}
 			E7_Y -= 1;
@@ -1178,10 +1104,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E7)
 			{
-				float e7p = E7.transform.position.y;
-				float x = Mathf.Lerp (e7p, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.y, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E7.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E7.transform.position = position;
 			}
 			E7_X += 1;
@@ -1190,10 +1115,9 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if (E7)
 			{
-				float e7p = E7.transform.position.y;
-				float x = Mathf.Lerp (e7p, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.y, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					Vector3 position = E7.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E7.transform.position = position;
 			}
 			E7_X -= 1;
@@ -1202,17 +1126,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E7)
 			{
-				float e7p1 = E7.transform.position.x;
-				float x1 = Mathf.Lerp (e7p1, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E7.transform.position.x, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E7.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E7.transform.position = position1;
-				float e7p = E7.transform.position.y;
-				float x = Mathf.Lerp (e7p, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.y, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E7.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E7.transform.position = position;
 			}
 			E7_X -= 1;
@@ -1222,17 +1144,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E7)
 			{
-				float e7p1 = E7.transform.position.x;
-				float x1 = Mathf.Lerp (e7p1, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E7.transform.position.x, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position1 = E7.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E7.transform.position = position1;
-				float e7p = E7.transform.position.y;
-				float x = Mathf.Lerp (e7p, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.y, E7.transform.position.y + 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E7.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E7.transform.position = position;
 			}
 			E7_X -= 1;
@@ -1242,17 +1162,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E7)
 			{
-				float e7p1 = E7.transform.position.x;
-				float x1 = Mathf.Lerp (e7p1, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E7.transform.position.x, E7.transform.position.x - 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E7.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E7.transform.position = position1;
-				float e7p = E7.transform.position.y;
-				float x = Mathf.Lerp (e7p, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.y, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E7.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E7.transform.position = position;
 			}
 			E7_X += 1;
@@ -1262,17 +1180,15 @@ public class MainPlayerScript3 : MonoBehaviour
 		{
 			if(E7)
 			{
-				float e7p1 = E7.transform.position.x;
-				float x1 = Mathf.Lerp (e7p1, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos1 = Mathf.Lerp (E7.transform.position.x, E7.transform.position.x + 1.5f, 4000 * Time.smoothDeltaTime );
 				 
 					Vector3 position1 = E7.transform.position;
-					position1.x = x1;
+					position1.x = newPos1;
 					E7.transform.position = position1;
-				float e7p = E7.transform.position.y;
-				float x = Mathf.Lerp (e7p, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
+				float newPos = Mathf.Lerp (E7.transform.position.y, E7.transform.position.y - 1.5f, 4000 * Time.smoothDeltaTime );
 					 
 					Vector3 position = E7.transform.position;
-					position.y = x;
+					position.y = newPos;
 					E7.transform.position = position;
 			}
 			E7_X += 1;
@@ -1355,18 +1271,18 @@ public class MainPlayerScript3 : MonoBehaviour
 				E1_X == Old_X - 1 && E1_Y == Old_Y + 1 || E1_X == Old_X + 1 && E1_Y == Old_Y - 1 ||
 				E1_X == Old_X && E1_Y == Old_Y + 1 || E1_X == Old_X && E1_Y == Old_Y - 1)
 			{
-				Vector3 x;
-				x.x = -25 + (E1_Y - 1) * 1.5f;
-				x.y = 15 - (E1_X - 1) * 1.5f;
+				Vector3 pos;
+				pos.x = -25 + (E1_Y - 1) * 1.5f;
+				pos.y = 15 - (E1_X - 1) * 1.5f;
 				// z = -6 places the frozen copy at a fixed depth, whatever the depth of the enemy
 				// it replaces.
-				x.z = -6;
+				pos.z = -6;
                 // The copy is only made while the enemy still exists. Destroy on an already
                 // destroyed reference does nothing, so a bomb never spawns two copies for one
                 // enemy.
                 if (E1)
 				{
-					Instantiate(StaticEnemy, x, Quaternion.identity);	
+					Instantiate(StaticEnemy, pos, Quaternion.identity);	
 				}
 				// Destroy takes effect at the end of the frame. From the next turn the E1 checks
 				// in MoveEnemy and CheckForCollisions treat this enemy as gone. Its grid fields
@@ -1378,13 +1294,13 @@ public class MainPlayerScript3 : MonoBehaviour
 				E2_X == Old_X - 1 && E2_Y == Old_Y + 1 || E2_X == Old_X + 1 && E2_Y == Old_Y - 1 ||
 				E2_X == Old_X && E2_Y == Old_Y + 1 || E2_X == Old_X && E2_Y == Old_Y - 1)
 			{
-				Vector3 y;
-				y.x = -25 + (E2_Y - 1) * 1.5f;
-				y.y = 15 - (E2_X - 1) * 1.5f;
-				y.z = -6;
+				Vector3 pos;
+				pos.x = -25 + (E2_Y - 1) * 1.5f;
+				pos.y = 15 - (E2_X - 1) * 1.5f;
+				pos.z = -6;
 				if (E2)
 				{
-					Instantiate(StaticEnemy, y, Quaternion.identity);	
+					Instantiate(StaticEnemy, pos, Quaternion.identity);	
 				}
 				Destroy(E2);
 			}
@@ -1393,13 +1309,13 @@ public class MainPlayerScript3 : MonoBehaviour
 				E3_X == Old_X - 1 && E3_Y == Old_Y + 1 || E3_X == Old_X + 1 && E3_Y == Old_Y - 1 ||
 				E3_X == Old_X && E3_Y == Old_Y + 1 || E3_X == Old_X && E3_Y == Old_Y - 1)
 			{
-				Vector3 z;
-				z.x = -25 + (E3_Y - 1) * 1.5f;
-				z.y = 15 - (E3_X - 1) * 1.5f;
-				z.z = -6;
+				Vector3 pos;
+				pos.x = -25 + (E3_Y - 1) * 1.5f;
+				pos.y = 15 - (E3_X - 1) * 1.5f;
+				pos.z = -6;
 				if (E3)
 				{
-					Instantiate(StaticEnemy, z, Quaternion.identity);	
+					Instantiate(StaticEnemy, pos, Quaternion.identity);	
 				}
 				Destroy(E3);
 			}
@@ -1408,13 +1324,13 @@ public class MainPlayerScript3 : MonoBehaviour
 				E4_X == Old_X - 1 && E4_Y == Old_Y + 1 || E4_X == Old_X + 1 && E4_Y == Old_Y - 1 ||
 				E4_X == Old_X && E4_Y == Old_Y + 1 || E4_X == Old_X && E4_Y == Old_Y - 1)
 			{
-				Vector3 ff;
-				ff.x = -25 + (E4_Y - 1) * 1.5f;
-				ff.y = 15 - (E4_X - 1) * 1.5f;
-				ff.z = -6;
+				Vector3 pos;
+				pos.x = -25 + (E4_Y - 1) * 1.5f;
+				pos.y = 15 - (E4_X - 1) * 1.5f;
+				pos.z = -6;
 				if (E4)
 				{
-					Instantiate(StaticEnemy, ff, Quaternion.identity);	
+					Instantiate(StaticEnemy, pos, Quaternion.identity);	
 				}
 				Destroy(E4);
 			}
@@ -1423,13 +1339,13 @@ public class MainPlayerScript3 : MonoBehaviour
 				E5_X == Old_X - 1 && E5_Y == Old_Y + 1 || E5_X == Old_X + 1 && E5_Y == Old_Y - 1 ||
 				E5_X == Old_X && E5_Y == Old_Y + 1 || E5_X == Old_X && E5_Y == Old_Y - 1)
 			{
-				Vector3 fh;
-				fh.x = -25 + (E5_Y - 1) * 1.5f;
-				fh.y = 15 - (E5_X - 1) * 1.5f;
-				fh.z = -6;
+				Vector3 pos;
+				pos.x = -25 + (E5_Y - 1) * 1.5f;
+				pos.y = 15 - (E5_X - 1) * 1.5f;
+				pos.z = -6;
 				if (E5)
 				{
-					Instantiate(StaticEnemy, fh, Quaternion.identity);	
+					Instantiate(StaticEnemy, pos, Quaternion.identity);	
 				}
 				Destroy(E5);
 			}
@@ -1438,13 +1354,13 @@ public class MainPlayerScript3 : MonoBehaviour
 				E6_X == Old_X - 1 && E6_Y == Old_Y + 1 || E6_X == Old_X + 1 && E6_Y == Old_Y - 1 ||
 				E6_X == Old_X && E6_Y == Old_Y + 1 || E6_X == Old_X && E6_Y == Old_Y - 1)
 			{
-				Vector3 fj;
-				fj.x = -25 + (E6_Y - 1) * 1.5f;
-				fj.y = 15 - (E6_X - 1) * 1.5f;
-				fj.z = -6;
+				Vector3 pos;
+				pos.x = -25 + (E6_Y - 1) * 1.5f;
+				pos.y = 15 - (E6_X - 1) * 1.5f;
+				pos.z = -6;
 				if (E6)
 				{
-					Instantiate(StaticEnemy, fj, Quaternion.identity);	
+					Instantiate(StaticEnemy, pos, Quaternion.identity);	
 				}
 				Destroy(E6);
 			}
@@ -1453,13 +1369,13 @@ public class MainPlayerScript3 : MonoBehaviour
 				E7_X == Old_X - 1 && E7_Y == Old_Y + 1 || E7_X == Old_X + 1 && E7_Y == Old_Y - 1 ||
 				E7_X == Old_X && E7_Y == Old_Y + 1 || E7_X == Old_X && E7_Y == Old_Y - 1)
 			{
-				Vector3 fl;
-				fl.x = -25 + (E7_Y - 1) * 1.5f;
-				fl.y = 15 - (E7_X - 1) * 1.5f;
-				fl.z = -6;
+				Vector3 pos;
+				pos.x = -25 + (E7_Y - 1) * 1.5f;
+				pos.y = 15 - (E7_X - 1) * 1.5f;
+				pos.z = -6;
 				if (E7)
 				{
-					Instantiate(StaticEnemy, fl, Quaternion.identity);	
+					Instantiate(StaticEnemy, pos, Quaternion.identity);	
 				}
 				Destroy(E7);
 			}
@@ -1484,9 +1400,9 @@ public class MainPlayerScript3 : MonoBehaviour
 			Vector3 position = this.transform.position;
 			position.x = p;
 			this.transform.position = position;
-			float p2  = 15 - (Old_X - 1) * 1.5f;
+			float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 			Vector3 position1 = this.transform.position;
-			position1.y = p2;
+			position1.y = e1WorldY;
 			this.transform.position = position1;
 		}
 		
@@ -1568,9 +1484,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				Vector3 position = this.transform.position;
 				position.x = p;
 				this.transform.position = position;
-				float p2  = 15 - (Old_X - 1) * 1.5f;
+				float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 				Vector3 position1 = this.transform.position;
-				position1.y = p2;
+				position1.y = e1WorldY;
 				this.transform.position = position1;
 			}
 			else if (life == 1) 
@@ -1595,9 +1511,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				Vector3 position = this.transform.position;
 				position.x = p;
 				this.transform.position = position;
-				float p2  = 15 - (Old_X - 1) * 1.5f;
+				float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 				Vector3 position1 = this.transform.position;
-				position1.y = p2;
+				position1.y = e1WorldY;
 				this.transform.position = position1;
 			}
 			else if (life == 1) 
@@ -1619,9 +1535,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				Vector3 position = this.transform.position;
 				position.x = p;
 				this.transform.position = position;
-				float p2  = 15 - (Old_X - 1) * 1.5f;
+				float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 				Vector3 position1 = this.transform.position;
-				position1.y = p2;
+				position1.y = e1WorldY;
 				this.transform.position = position1;
 			}
 			else if (life == 1) 
@@ -1644,9 +1560,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				Vector3 position = this.transform.position;
 				position.x = p;
 				this.transform.position = position;
-				float p2  = 15 - (Old_X - 1) * 1.5f;
+				float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 				Vector3 position1 = this.transform.position;
-				position1.y = p2;
+				position1.y = e1WorldY;
 				this.transform.position = position1;
 			}
 			else if (life == 1) 
@@ -1669,9 +1585,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				Vector3 position = this.transform.position;
 				position.x = p;
 				this.transform.position = position;
-				float p2  = 15 - (Old_X - 1) * 1.5f;
+				float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 				Vector3 position1 = this.transform.position;
-				position1.y = p2;
+				position1.y = e1WorldY;
 				this.transform.position = position1;
 			}
 			else if (life == 1)
@@ -1693,9 +1609,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				Vector3 position = this.transform.position;
 				position.x = p;
 				this.transform.position = position;
-				float p2  = 15 - (Old_X - 1) * 1.5f;
+				float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 				Vector3 position1 = this.transform.position;
-				position1.y = p2;
+				position1.y = e1WorldY;
 				this.transform.position = position1;
 			}
 			else if (life == 1) 
@@ -1717,9 +1633,9 @@ public class MainPlayerScript3 : MonoBehaviour
 				Vector3 position = this.transform.position;
 				position.x = p;
 				this.transform.position = position;
-				float p2  = 15 - (Old_X - 1) * 1.5f;
+				float e1WorldY  = 15 - (Old_X - 1) * 1.5f;
 				Vector3 position1 = this.transform.position;
-				position1.y = p2;
+				position1.y = e1WorldY;
 				this.transform.position = position1;
 			}
 			else if (life == 1)
