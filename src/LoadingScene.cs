@@ -18,7 +18,7 @@ public class LoadingScene : MonoBehaviour
             PlayerPrefs.SetInt("LevelsUnlocked", PlayerPrefs.GetInt("LevelsUnlocked"));
         // Only x is replaced; y and z keep their current scale.
         Vector3 scale = Background.transform.localScale;
-        scale.x = (float)(43);
+        scale.x = 43;
         Background.transform.localScale = scale;
         yield return new WaitForSeconds(3);
         Application.LoadLevel("MainMenu");

@@ -74,11 +74,11 @@ if (
 if(E1) Score++;
 	// Grid to world: column Y sets x, row X sets y, 1.5 units per cell, cell (1,1) at (-25,15).
 	// For row 3, column 5: x = -25+4*1.5 = -19, y = 15-2*1.5 = 12.
-	Vector3  newx = new Vector3(-25+ (E1_Y-1)*1.5f,15- (E1_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E1_Y-1)*1.5f,15- (E1_X-1)*1.5f,-6);
 // The point and the spawn are both skipped when E1 is already gone, although its stored
 // coordinates may still match a neighbouring cell.
 if(E1){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E1);}
 
@@ -93,9 +93,9 @@ if (
  (E2_X==Old_X && E2_Y==Old_Y-1)
  ){
 if(E2) Score++;
-	Vector3  newx = new Vector3(-25+ (E2_Y-1)*1.5f,15- (E2_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E2_Y-1)*1.5f,15- (E2_X-1)*1.5f,-6);
 if(E2){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E2);}
 
@@ -110,9 +110,9 @@ if (
  (E3_X==Old_X && E3_Y==Old_Y-1)
  ){
 if(E3) Score++;
-	Vector3  newx = new Vector3(-25+ (E3_Y-1)*1.5f,15- (E3_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E3_Y-1)*1.5f,15- (E3_X-1)*1.5f,-6);
 if(E3){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E3);}
 
@@ -127,9 +127,9 @@ if (
  (E4_X==Old_X && E4_Y==Old_Y-1)
  ){
 if(E4) Score++;
-	Vector3  newx = new Vector3(-25+ (E4_Y-1)*1.5f,15- (E4_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E4_Y-1)*1.5f,15- (E4_X-1)*1.5f,-6);
 if(E4){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E4);}
 
@@ -144,9 +144,9 @@ if (
  (E5_X==Old_X && E5_Y==Old_Y-1)
  ){
 if(E5) Score++;
-	Vector3  newx = new Vector3(-25+ (E5_Y-1)*1.5f,15- (E5_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E5_Y-1)*1.5f,15- (E5_X-1)*1.5f,-6);
 if(E5){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E5);}
 
@@ -161,9 +161,9 @@ if (
  (E6_X==Old_X && E6_Y==Old_Y-1)
  ){
 if(E6) Score++;
-	Vector3  newx = new Vector3(-25+ (E6_Y-1)*1.5f,15- (E6_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E6_Y-1)*1.5f,15- (E6_X-1)*1.5f,-6);
 if(E6){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E6);}
 
@@ -178,9 +178,9 @@ if (
  (E7_X==Old_X && E7_Y==Old_Y-1)
  ){
 if(E7) Score++;
-	Vector3  newx = new Vector3(-25+ (E7_Y-1)*1.5f,15- (E7_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E7_Y-1)*1.5f,15- (E7_X-1)*1.5f,-6);
 if(E7){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E7);}
 
@@ -195,9 +195,9 @@ if (
  (E8_X==Old_X && E8_Y==Old_Y-1)
  ){
 if(E8) Score++;
-	Vector3  newx = new Vector3(-25+ (E8_Y-1)*1.5f,15- (E8_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E8_Y-1)*1.5f,15- (E8_X-1)*1.5f,-6);
 if(E8){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E8);}
 
@@ -212,9 +212,9 @@ if (
  (E9_X==Old_X && E9_Y==Old_Y-1)
  ){
 if(E9) Score++;
-	Vector3  newx = new Vector3(-25+ (E9_Y-1)*1.5f,15- (E9_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E9_Y-1)*1.5f,15- (E9_X-1)*1.5f,-6);
 if(E9){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E9);}
 
@@ -229,9 +229,9 @@ if (
  (E10_X==Old_X && E10_Y==Old_Y-1)
  ){
 if(E10) Score++;
-	Vector3  newx = new Vector3(-25+ (E10_Y-1)*1.5f,15- (E10_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E10_Y-1)*1.5f,15- (E10_X-1)*1.5f,-6);
 if(E10){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E10);}
 
@@ -246,9 +246,9 @@ if (
  (E11_X==Old_X && E11_Y==Old_Y-1)
  ){
 if(E11) Score++;
-	Vector3  newx = new Vector3(-25+ (E11_Y-1)*1.5f,15- (E11_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E11_Y-1)*1.5f,15- (E11_X-1)*1.5f,-6);
 if(E11){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E11);}
 
@@ -263,9 +263,9 @@ if (
  (E12_X==Old_X && E12_Y==Old_Y-1)
  ){
 if(E12) Score++;
-	Vector3  newx = new Vector3(-25+ (E12_Y-1)*1.5f,15- (E12_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E12_Y-1)*1.5f,15- (E12_X-1)*1.5f,-6);
 if(E12){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E12);}
 
@@ -280,9 +280,9 @@ if (
  (E13_X==Old_X && E13_Y==Old_Y-1)
  ){
 if(E13) Score++;
-	Vector3  newx = new Vector3(-25+ (E13_Y-1)*1.5f,15- (E13_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E13_Y-1)*1.5f,15- (E13_X-1)*1.5f,-6);
 if(E13){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E13);}
 
@@ -297,9 +297,9 @@ if (
  (E14_X==Old_X && E14_Y==Old_Y-1)
  ){
 if(E14) Score++;
-	Vector3  newx = new Vector3(-25+ (E14_Y-1)*1.5f,15- (E14_X-1)*1.5f,-6);
+	Vector3  pos = new Vector3(-25+ (E14_Y-1)*1.5f,15- (E14_X-1)*1.5f,-6);
 if(E14){
-Instantiate(StaticEnemy, newx, Quaternion.identity);
+Instantiate(StaticEnemy, pos, Quaternion.identity);
 }
 Destroy(E14);}
 		}

@@ -20,20 +20,20 @@ public class StarPingPong : MonoBehaviour {
             
             // PingPong over 0.5 at rate 1.5 gives a 2/3 s full cycle, based on global time rather
             // than time since spawn.
-            float z = 5 + Mathf.PingPong(Time.time * 1.5f , 0.5f);
+            float scaleY = 5 + Mathf.PingPong(Time.time * 1.5f , 0.5f);
             
             
             Vector3 temp = this.transform.localScale;
             
-            temp.y = z ;
+            temp.y = scaleY ;
             
             this.transform.localScale = temp ;		
             
             
             
-            float p = 5 + Mathf.PingPong(Time.time * 1.5f , 0.5f);
+            float scaleX = 5 + Mathf.PingPong(Time.time * 1.5f , 0.5f);
             temp = this.transform.localScale ;
-            temp.x = p ;
+            temp.x = scaleX ;
             this.transform.localScale = temp;
             
             

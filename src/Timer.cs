@@ -43,9 +43,9 @@ public class Timer : MonoBehaviour {
             
             
             minutes =  (int) ((Time.time - startTime)/60);
-            seconds =  (int) (((Time.time - startTime))%60);
+            seconds =  (int) ((Time.time - startTime)%60);
             textTime = string.Format("{0:00 }: {1:00 }",minutes,seconds); 
-            ((GUIText)gameObject.GetComponent(typeof(GUIText))).text = textTime;
+            gameObject.GetComponent<GUIText>().text = textTime;
             
         }
         
