@@ -198,8 +198,8 @@ public class MainPlayerScript2 : MonoBehaviour {
 				
 				// The tapped collider's name is read by character position. Characters 2 and 3 are
 				// the X tens and ones digits, and 5 and 6 are the Y digits.
-				XTenth = (short)CharacterArray[2]; //KUNG NASA 2 ANG CHARACTER SA NAMETU
-				XOnce = (short)CharacterArray[3]; //KUNG NASA 3 TU
+				XTenth = CharacterArray[2]; //KUNG NASA 2 ANG CHARACTER SA NAMETU
+				XOnce = CharacterArray[3]; //KUNG NASA 3 TU
 				
 				// Subtracting 48 turns an ASCII digit into its value. For example, the characters
 				// '0' and '7' become 0 and 7, so New_X = 0*10 + 7 = 7.
@@ -209,8 +209,8 @@ public class MainPlayerScript2 : MonoBehaviour {
 				New_X = XTenth * 10 + XOnce * 1 ;  //New X naten
 				
 				
-				YTenth = (short)CharacterArray[5]; //CHARACTERS N FLOOR NA TINAMAAN NG RAYCAST    SORRY WALA READ!
-				YOnce =  (short)CharacterArray[6];
+				YTenth = CharacterArray[5]; //CHARACTERS N FLOOR NA TINAMAAN NG RAYCAST    SORRY WALA READ!
+				YOnce =  CharacterArray[6];
 				
 				YTenth -= 48; //-48 sa TENTHS
 				YOnce -= 48; //-48 sa ONCES

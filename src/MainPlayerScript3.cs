@@ -223,13 +223,13 @@ public class MainPlayerScript3 : MonoBehaviour
 				// two-digit column. For example, digits '0','7' at 2-3 and '1','2' at 5-6 give row
 				// 7, column 12.
 				char[] numbers = HitTile.ToCharArray();
-				XTenth = (short) numbers[2];
-				XOnce = (short) numbers[3];
+				XTenth = numbers[2];
+				XOnce = numbers[3];
 				XTenth -= 48;
    				XOnce -= 48;
 				New_X = XTenth *10 + XOnce*1;
-				YTenth = (short) numbers[5];
-				YOnce = (short) numbers[6];
+				YTenth = numbers[5];
+				YOnce = numbers[6];
 				YTenth -= 48;
    				YOnce -= 48;
 				New_Y = YTenth *10 + YOnce*1;

@@ -1611,7 +1611,7 @@ public GameObject gameOver;
 		
        // WaitForSeconds uses scaled time, so a pause freezes this wait.
        yield return new WaitForSeconds(.5f);
-		if (MainPlayerScript4.isgameOver == false)
+		if (isgameOver == false)
 			MoveEnemy();
 		
     }

@@ -126,7 +126,7 @@ public class MainPlayerScript7 : MonoBehaviour
 		sw=Screen.width;
 		sh=Screen.height;
 		isPause=false;
-		MainPlayerScript7.EnableTap=true;
+		EnableTap=true;
 
 
 		// Each enemy gets a row band (X) and a column band (Y). Unity's int Random.Range excludes
@@ -223,33 +223,33 @@ public class MainPlayerScript7 : MonoBehaviour
 			RaycastHit touchObject;
 			touchObject = new RaycastHit();
 			Ray rayHit =Camera.main.ScreenPointToRay(Input.mousePosition);
-				if(Physics.Raycast(rayHit,out touchObject,1000f) && System.Text.RegularExpressions.Regex.IsMatch(touchObject.collider.name, "^..[0-9]{2}.[0-9]{2}") && MainPlayerScript7.EnableTap==true && isPause==false && Timer.isTimesUp==false && NumberOfEnemies7.PlayerHasWon==false)
+				if(Physics.Raycast(rayHit,out touchObject,1000f) && System.Text.RegularExpressions.Regex.IsMatch(touchObject.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap==true && isPause==false && Timer.isTimesUp==false && NumberOfEnemies7.PlayerHasWon==false)
 				{
 					audio.PlayOneShot(PlayerMoveAudio);
 					// Blocks further taps until the enemy turn has finished.
-					MainPlayerScript7.EnableTap=false;
+					EnableTap=false;
 					HitTile=touchObject.collider.name;
 					
 					// The tapped collider's name holds the target row as digits at indices 2 and
 					// 3. Subtracting 48, the code of '0', turns each char into its digit, so
 					// '0','7' becomes row 7. Other colliders (not tiles) were dropped above.
-					char[] X=(HitTile).ToCharArray();
-					XTenth =(short)X[2];
-					XOnce=(short)X[3];
+					char[] X=HitTile.ToCharArray();
+					XTenth =X[2];
+					XOnce=X[3];
 					XTenth-=48;
 					XOnce-=48;
 					New_X =(XTenth*10)+(XOnce*1);
 					
 					// Indices 5 and 6 hold the target column, two digits read the same way as the
 					// row.
-					char[] Y=(HitTile).ToCharArray();
-					YTenth=(short)Y[5];
-					YOnce=(short)Y[6];
+					char[] Y=HitTile.ToCharArray();
+					YTenth=Y[5];
+					YOnce=Y[6];
 					YTenth-=48;
 					YOnce-=48;
 					New_Y =(YTenth*10)+(YOnce*1);
-					MainPlayerScript7.EnableMove=true;
-					Debug.Log(MainPlayerScript7.EnableMove);
+					EnableMove=true;
+					Debug.Log(EnableMove);
 				}
 				
 				
@@ -257,8 +257,8 @@ public class MainPlayerScript7 : MonoBehaviour
 		// EnableMove is cleared at once, so each tap moves exactly one tile, even when the tapped
 		// tile is several tiles away. Old_X/Old_Y is the player's grid cell and New_X/New_Y is
 		// only the goal.
-		if(MainPlayerScript7.EnableMove){    			////PLAYER SMOOTH MOVE ////
-				MainPlayerScript7.EnableMove=false;    
+		if(EnableMove){    			////PLAYER SMOOTH MOVE ////
+				EnableMove=false;    
 			// Each branch moves one tile along the sign of the row and column difference. A lower
 			// row number is higher on screen (world y +1.5) and a lower column is further left
 			// (world x -1.5). If the target is the current tile, no branch matches and the turn
@@ -1179,7 +1179,7 @@ public void MoveEnemy(){
 			
 			// Tapping is re-enabled before collisions are resolved. If the game has ended by then,
 			// the tap test in Update is still blocked by isgameOver.
-			MainPlayerScript7.EnableTap=true;
+			EnableTap=true;
 			CheckForCollisions ();
 }
 	/// <summary>

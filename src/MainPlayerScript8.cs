@@ -422,38 +422,38 @@ public partial class MainPlayerScript8 : MonoBehaviour
 			{
 				// Lerp clamps t to 1, and 4000 * smoothDeltaTime is almost always above 1, so the
 				// player moves the full 1.5 units (one tile) at once.
-				float XLimit = Mathf.Lerp(transform.position.x,transform.position.x -1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(XLimit, transform.position.y, transform.position.z);
+				float newX = Mathf.Lerp(transform.position.x,transform.position.x -1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(newX, transform.position.y, transform.position.z);
 				Old_Y -=1;
 			}
 			
 			else if(((Old_X - New_X) == 0) && (Old_Y - New_Y) < 0) //Down
 			{
-				float XLimit = Mathf.Lerp(transform.position.x,transform.position.x + 1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(XLimit, transform.position.y, transform.position.z);
+				float newX = Mathf.Lerp(transform.position.x,transform.position.x + 1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(newX, transform.position.y, transform.position.z);
 				Old_Y +=1;
 			}
 			
 			else if((Old_X - New_X) > 0 && ((Old_Y - New_Y) == 0))
 			{
-				float YLimit = Mathf.Lerp(transform.position.y,transform.position.y +1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(transform.position.x, YLimit, transform.position.z);
+				float newY = Mathf.Lerp(transform.position.y,transform.position.y +1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(transform.position.x, newY, transform.position.z);
 				
 				Old_X -=1;
 			}
 			else if((Old_X - New_X) < 0 && ((Old_Y - New_Y) == 0))
 			{
-				float YLimit = Mathf.Lerp(transform.position.y,transform.position.y -1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(transform.position.x, YLimit, transform.position.z);
+				float newY = Mathf.Lerp(transform.position.y,transform.position.y -1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(transform.position.x, newY, transform.position.z);
 				Old_X +=1;
 			}
 			
 			else if((Old_X - New_X) < 0 && ((Old_Y - New_Y) < 0))
 			{
-				float XLimit = Mathf.Lerp(transform.position.x,transform.position.x +1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(XLimit, transform.position.y, transform.position.z);
-				float YLimit = Mathf.Lerp(transform.position.y,transform.position.y -1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(transform.position.x, YLimit, transform.position.z);
+				float newX = Mathf.Lerp(transform.position.x,transform.position.x +1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(newX, transform.position.y, transform.position.z);
+				float newY = Mathf.Lerp(transform.position.y,transform.position.y -1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(transform.position.x, newY, transform.position.z);
 				
 				Old_X +=1;
 				Old_Y +=1;
@@ -461,10 +461,10 @@ public partial class MainPlayerScript8 : MonoBehaviour
 			
 			else if((Old_X - New_X) < 0 && ((Old_Y - New_Y) > 0))
 			{
-				float XLimit = Mathf.Lerp(transform.position.x,transform.position.x -1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(XLimit, transform.position.y, transform.position.z);
-				float YLimit = Mathf.Lerp(transform.position.y,transform.position.y -1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(transform.position.x, YLimit, transform.position.z);
+				float newX = Mathf.Lerp(transform.position.x,transform.position.x -1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(newX, transform.position.y, transform.position.z);
+				float newY = Mathf.Lerp(transform.position.y,transform.position.y -1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(transform.position.x, newY, transform.position.z);
 				
 				Old_X +=1;
 				Old_Y -=1;
@@ -472,10 +472,10 @@ public partial class MainPlayerScript8 : MonoBehaviour
 			
 			else if((Old_X - New_X) > 0 && ((Old_Y - New_Y) < 0))
 			{
-				float XLimit = Mathf.Lerp(transform.position.x,transform.position.x +1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(XLimit, transform.position.y, transform.position.z);
-				float YLimit = Mathf.Lerp(transform.position.y,transform.position.y +1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(transform.position.x, YLimit, transform.position.z);
+				float newX = Mathf.Lerp(transform.position.x,transform.position.x +1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(newX, transform.position.y, transform.position.z);
+				float newY = Mathf.Lerp(transform.position.y,transform.position.y +1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(transform.position.x, newY, transform.position.z);
 				
 				Old_X -=1;
 				Old_Y +=1;
@@ -483,10 +483,10 @@ public partial class MainPlayerScript8 : MonoBehaviour
 			
 			else if((Old_X - New_X) > 0 && ((Old_Y - New_Y) > 0))
 			{
-				float XLimit = Mathf.Lerp(transform.position.x,transform.position.x -1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(XLimit, transform.position.y, transform.position.z);
-				float YLimit = Mathf.Lerp(transform.position.y,transform.position.y +1.5f,4000 * Time.smoothDeltaTime);
-				transform.position = new Vector3(transform.position.x, YLimit, transform.position.z);
+				float newX = Mathf.Lerp(transform.position.x,transform.position.x -1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(newX, transform.position.y, transform.position.z);
+				float newY = Mathf.Lerp(transform.position.y,transform.position.y +1.5f,4000 * Time.smoothDeltaTime);
+				transform.position = new Vector3(transform.position.x, newY, transform.position.z);
 				
 				Old_X -=1;
 				Old_Y -=1;
