@@ -373,11 +373,11 @@ public partial class MainPlayerScript8 : MonoBehaviour
 		if(Input.GetMouseButtonDown(0) && !isgameOver)
 		{
 			RaycastHit hit = new RaycastHit();
-			Ray ray_ = Camera.main.ScreenPointToRay(Input.mousePosition);
+			Ray ray = Camera.main.ScreenPointToRay(Input.mousePosition);
 			
 			// A tap counts only on a tile's collider within 1000 units, while the game is running,
 			// unpaused, before time is up and before the level is won.
-			if(Physics.Raycast(ray_,out hit,1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap == true && isPause == false && Timer.isTimesUp == false
+			if(Physics.Raycast(ray,out hit,1000.0f) && System.Text.RegularExpressions.Regex.IsMatch(hit.collider.name, "^..[0-9]{2}.[0-9]{2}") && EnableTap == true && isPause == false && Timer.isTimesUp == false
 				&& NumberOfEnemies8.PlayerHasWon == false)
 			{
 				audio.PlayOneShot(PlayerMoveAudio);

@@ -67,7 +67,7 @@ public partial class MainPlayerScript9 : MonoBehaviour
             Timer.isTimesUp = true;
             // Uses Screen size directly rather than sw and sh, so this overlay follows the live
             // window size.
-            GUI.Label(new Rect(Screen.width / 3.15f, Screen.height / 2.8f, Screen.width, Screen.height), "<color=red><size=100>" + "GAME OVER" + "</size></color>");
+            GUI.Label(new Rect(Screen.width / 3.15f, Screen.height / 2.8f, Screen.width, Screen.height), "<color=red><size=100>GAME OVER</size></color>");
             GUI.DrawTexture(new Rect(Screen.width / 2.3f, Screen.height / 1.283f, Screen.width / 12, Screen.height / 6.85f), HomeButton);
 
             if (GUI.Button(new Rect(Screen.width / 2.3f, Screen.height / 1.3f, Screen.width / 12, Screen.height / 7), "", GUIStyle.none)) Application.LoadLevel("MainMenu");
