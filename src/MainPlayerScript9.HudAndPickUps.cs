@@ -305,13 +305,13 @@ public partial class MainPlayerScript9 : MonoBehaviour
                 float tempY;
                 // Only x and y are changed, and the player's z depth is kept from the current
                 // transform.
-                Vector3 tempPosition2 = transform.position;
-                tempPosition2.x = tempX;
-                transform.position = tempPosition2;
+                Vector3 tempPosition = transform.position;
+                tempPosition.x = tempX;
+                transform.position = tempPosition;
                 tempY = 15 - (Old_X - 1) * 1.5f;
-                tempPosition2 = transform.position;
-                tempPosition2.y = tempY;
-                transform.position = tempPosition2;
+                tempPosition = transform.position;
+                tempPosition.y = tempY;
+                transform.position = tempPosition;
 
             }
         }
